@@ -2,8 +2,8 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Watchdog.MXCommon_WebReference;
-using Watchdog.MSXE351x_WebReference;
+using AnalogOutputSingleMode.MXCommon_WebReference;
+using AnalogOutputSingleMode.MSXE351x_WebReference;
 
 namespace Watchdog
 {
@@ -18,13 +18,13 @@ namespace Watchdog
 		/// </summary>
 		private System.ComponentModel.IContainer components;
 
-		private Watchdog.MXCommon_WebReference.MXCommon MX_Common = null;
-        private Watchdog.MSXE351x_WebReference.MSXE351x MSXE351x = null;
+		private MXCommon MX_Common = null;
+        private MSXE351x MSXE351x = null;
 
         /// <summary>
         /// Stores the function results.
         /// </summary>
-        private Watchdog.MSXE351x_WebReference.DefaultResponse Response;
+        private DefaultResponse Response;
 
         private System.Windows.Forms.TextBox TB_IPAddress_3;
         private System.Windows.Forms.TextBox TB_IPAddress_2;

@@ -1,4 +1,4 @@
-namespace AnalogOutputDiagnose.MSXE351x_WebReference
+namespace AnalogOutputWriteMoreValues.MSXE351x_WebReference
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
     public delegate void AnalogOutputDiagnosticCompletedEventHandler(object sender, AnalogOutputDiagnosticCompletedEventArgs e);

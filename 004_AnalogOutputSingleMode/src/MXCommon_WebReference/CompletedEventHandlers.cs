@@ -1,4 +1,4 @@
-namespace AnalogOutputDiagnose.MXCommon_WebReference
+namespace AnalogOutputSingleMode.MXCommon_WebReference
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
     public delegate void GetAutoConfigurationFileCompletedEventHandler(object sender, GetAutoConfigurationFileCompletedEventArgs e);

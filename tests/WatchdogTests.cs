@@ -1,0 +1,67 @@
+using Thread = System.Threading.Thread;
+using System.Windows.Forms;
+using Watchdog;
+using Xunit;
+
+namespace Tests
+{
+    public class WatchdogTests
+    {
+        [Fact]
+        public void StartPollWriteAndStopTheWatchdog()
+        {
+            StandIn.Start();
+            using (var ui = new Ui<F_Watchdog>(() => new F_Watchdog()))
+            {
+                ui.TypeIp("127.0.0.1");
+                ui.Handler("B_InitAndStartWatchdog_Click");
+                Assert.Empty(ui.Messages);
+                Assert.Contains("ulTimeBase=1, ulTimeValue=2000", StandIn.Last("IOWatchdogInitAndStart"));
+                Assert.True(ui.Get(f => ui.Control<Timer>("timer1").Enabled));
+
+                ui.Handler("timer1_Tick");
+                Assert.Matches(@"^Watchdog status: 01, value: (1[0-9]{3}|2000)$", ui.Get(f => ui.Control<Label>("L_WatchdogInfo").Text));
+
+                Thread.Sleep(1000);
+                ui.Handler("B_SetAnalogOutputValue_Click");
+                Assert.Contains("ulValue=32767", StandIn.Last("AnalogOutputWrite1Value"));
+                ui.Handler("timer1_Tick");
+                Assert.Matches(@"value: 1[5-9][0-9]{2}$", ui.Get(f => ui.Control<Label>("L_WatchdogInfo").Text));
+
+                Thread.Sleep(2100);
+                ui.Handler("timer1_Tick");
+                Assert.Equal("Watchdog status: 10, value: 0", ui.Get(f => ui.Control<Label>("L_WatchdogInfo").Text));
+
+                ui.Handler("B_StopAndReleaseWatchdog_Click");
+                Assert.Empty(ui.Messages);
+                Assert.False(ui.Get(f => ui.Control<Timer>("timer1").Enabled));
+                Assert.True(ui.Get(f => ui.Control<Button>("B_InitAndStartWatchdog").Enabled));
+            }
+        }
+
+        [Fact]
+        public void StoppingAWatchdogThatIsNotRunningShowsTheErrorAndKeepsTheButtons()
+        {
+            StandIn.Start();
+            using (var ui = new Ui<F_Watchdog>(() => new F_Watchdog()))
+            {
+                ui.TypeIp("127.0.0.1");
+                ui.Handler("B_InitAndStartWatchdog_Click");
+                ui.Handler("B_StopAndReleaseWatchdog_Click");
+                ui.Handler("B_StopAndReleaseWatchdog_Click");
+                Assert.Equal("Function error: IOWatchdogStopAndRelease Error : -2", ui.TakeMessage());
+            }
+        }
+
+        [Fact]
+        public void AnOutOfRangeAddressPartIsRefused()
+        {
+            using (var ui = new Ui<F_Watchdog>(() => new F_Watchdog()))
+            {
+                ui.TypeIp("256.0.0.1");
+                ui.Handler("B_InitAndStartWatchdog_Click");
+                Assert.Equal("IP address error: The IP address (part 1) you enter is not valid, please try again.", ui.TakeMessage());
+            }
+        }
+    }
+}
