@@ -62,7 +62,7 @@ namespace AnalogOutputWriteMoreValues
         private ADDIControls.AddiCheckBox CHB_Ch0;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.GroupBox GB_Trigger;
-        private AnalogOutputWriteMoreValues.MXCommon_WebReference.MXCommon MX_Common;
+        private AnalogOutputSingleMode.MXCommon_WebReference.MXCommon MX_Common;
         private AnalogOutputWriteMoreValues.MSXE351x_WebReference.MSXE351x MSXE351x;
         private AnalogOutputWriteMoreValues.MSXE351x_WebReference.DefaultResponse	Response;
         private ADDIControls.AddiCheckBox CHB_Ch7;
@@ -923,7 +923,7 @@ namespace AnalogOutputWriteMoreValues
 
 		private void F_AnalogOutputWriteMoreValues_Load(object sender, System.EventArgs e)
 		{
-			MX_Common = new AnalogOutputWriteMoreValues.MXCommon_WebReference.MXCommon();
+			MX_Common = new AnalogOutputSingleMode.MXCommon_WebReference.MXCommon();
 			MSXE351x  = new AnalogOutputWriteMoreValues.MSXE351x_WebReference.MSXE351x();
 		
 			// A 2000 ms timeout keeps a missing module from blocking the UI thread for long. Every
