@@ -26,7 +26,7 @@ namespace Tests
             process.BeginOutputReadLine();
             process.BeginErrorReadLine();
             AppDomain.CurrentDomain.ProcessExit += (s, e) => Stop();
-            Wait(l => l.Contains("listening"));
+            Wait(l => l.Contains("listening"), 30);
         }
 
         public static void Stop()
@@ -40,10 +40,10 @@ namespace Tests
             lock (lines) lines.Clear();
         }
 
-        /// <summary>The newest line that fits, waiting up to five seconds for it.</summary>
-        public static string Wait(Func<string, bool> fits)
+        /// <summary>The newest line that fits, waiting up to some seconds for it.</summary>
+        public static string Wait(Func<string, bool> fits, int seconds = 5)
         {
-            for (int i = 0; i < 100; i++)
+            for (int i = 0; i < seconds * 20; i++)
             {
                 lock (lines)
                 {

@@ -110,7 +110,7 @@ namespace Tests
                 }
                 Messages.Add(dialog.Text + ": " + text.GetValue(dialog));
                 Button button = ((Button[])dialog.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog))
-                    .FirstOrDefault(b => b != null && b.DialogResult == Answer);
+                    .FirstOrDefault(b => b != null && b.Text.Replace("&", "") == Answer.ToString());
                 if (button != null)
                     button.PerformClick();
                 else
@@ -120,7 +120,7 @@ namespace Tests
 
         public void Dispose()
         {
-            Run(() => { closer.Stop(); Form.Close(); Form.Dispose(); });
+            Run(() => { Form.Close(); closer.Stop(); Form.Dispose(); });
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the I/O module: plays its SOAP web service (MSXE351x analog outputs) on
+// Stand-in for the I/O module: plays its SOAP web service (MSXE351x analog outputs and generator) on
 // http://127.0.0.1:5555/ so the sample programs can run without the device. Every answer is
 // computed from the state the earlier calls left; each call prints one line with its decoded
 // arguments and its answer.
@@ -29,6 +29,10 @@ namespace DeviceStandIn
         TimeSpan watchdogPeriod;
         ulong watchdogTimeBase;
         DateTime watchdogDeadline;
+        // Generator: sampling rate source and prescaler, and per channel the list it was given
+        ulong samplingSelection, samplingPrescaler;
+        readonly string[] generatorList = new string[8];
+        readonly bool[] generatorRunning = new bool[8];
 
         XmlElement body;
         XmlElement call;
@@ -85,6 +89,7 @@ namespace DeviceStandIn
             call = body.ChildNodes.OfType<XmlElement>().First();
             string args = string.Join(", ", call.ChildNodes.OfType<XmlElement>().Select(e => e.LocalName + "=" + Show(Resolve(e))));
             var outs = new List<KeyValuePair<string, string>>();
+            string note = "";
             int result;
             bool defaultResponse = false;
             UpdateWatchdog();
@@ -129,6 +134,27 @@ namespace DeviceStandIn
                     result = watchdogInitialised ? 0 : ErrState;
                     watchdogInitialised = watchdogElapsed = false;
                     break;
+                case "GeneratorInitSamplingRate":
+                    ulong selection = U("ulSelection"), prescaler = U("ulPrescaller");
+                    result = selection > 5 || (selection > 1 && prescaler == 0) ? ErrArgument : 0;
+                    if (result == 0)
+                    {
+                        samplingSelection = selection;
+                        samplingPrescaler = prescaler;
+                    }
+                    break;
+                case "GeneratorInitSingle":
+                    result = InitSingle(out note);
+                    break;
+                case "GeneratorStart":
+                    result = ForChannels(c => generatorList[c] == null ? ErrState : 0, c => generatorRunning[c] = true);
+                    break;
+                case "GeneratorStop":
+                    result = ForChannels(c => 0, c => generatorRunning[c] = false);
+                    break;
+                case "GeneratorStopAndRelease":
+                    result = ForChannels(c => 0, c => { generatorRunning[c] = false; generatorList[c] = null; });
+                    break;
                 default:
                     throw new NotSupportedException("Unknown operation " + call.LocalName + "(" + args + ")");
             }
@@ -139,7 +165,7 @@ namespace DeviceStandIn
                 outs.InsertRange(0, new[] { Out("iReturnValue", result), Out("syserrno", 0) });
             foreach (var o in outs)
                 answer.Append("<" + o.Key + ">" + o.Value + "</" + o.Key + ">");
-            Console.WriteLine(call.LocalName + "(" + args + ") -> " + (defaultResponse ? "iReturnValue=" + result + ", " : "") + string.Join(", ", outs.Select(o => o.Key + "=" + o.Value)));
+            Console.WriteLine(call.LocalName + "(" + args + ") -> " + (defaultResponse ? "iReturnValue=" + result + ", " : "") + string.Join(", ", outs.Select(o => o.Key + "=" + o.Value)) + note);
             return Envelope("<ns:" + call.LocalName + "Response xmlns:ns=\"" + call.NamespaceURI + "\">" + answer + "</ns:" + call.LocalName + "Response>");
         }
 
@@ -157,6 +183,40 @@ namespace DeviceStandIn
             waitingForTrigger = triggerMask != 0;
             if (watchdogInitialised && !watchdogElapsed)
                 watchdogDeadline = DateTime.UtcNow + watchdogPeriod;
+            return 0;
+        }
+
+        /// <summary>
+        /// The list is either packed (time step &lt;&lt; 16 | value) in pulDatas when ulFixedSteps is 0,
+        /// or plain values in puDatas, each held for ulFixedSteps sampling periods.
+        /// </summary>
+        int InitSingle(out string decoded)
+        {
+            decoded = "";
+            ulong channel = U("ulChannel"), fixedSteps = U("ulFixedSteps");
+            if (channel > 7 || U("ulOutputType") > 1 || U("ulPolarity") > 1 || U("ulGateTriggerMask") > 2 || U("ulStopState") > 3 || fixedSteps > 0xFFFF)
+                return ErrArgument;
+            var steps = fixedSteps == 0
+                ? Values("pulDatas").Select(v => (step: v >> 16, value: v & 0xFFFF)).ToArray()
+                : Values("puDatas").Select(v => (step: fixedSteps, value: v)).ToArray();
+            if (steps.Length == 0 || steps.Any(v => v.step == 0 || v.step > 0xFFFF))
+                return ErrArgument;
+            generatorList[channel] = string.Join(" ", steps.Select(v => "(" + v.step + "," + v.value + ")"));
+            decoded = "; channel " + channel + " at sampling source " + samplingSelection + "/" + samplingPrescaler + ", (time step,value): " + generatorList[channel];
+            return 0;
+        }
+
+        /// <summary>Checks, then applies, an action to each channel of ulChannelMask.</summary>
+        int ForChannels(Func<int, int> check, Action<int> apply)
+        {
+            ulong mask = U("ulChannelMask");
+            if (mask == 0 || mask > 0xFF)
+                return ErrArgument;
+            var channels = Enumerable.Range(0, 8).Where(c => (mask & (1UL << c)) != 0).ToList();
+            int refused = channels.Select(check).FirstOrDefault(r => r != 0);
+            if (refused != 0)
+                return refused;
+            channels.ForEach(apply);
             return 0;
         }
 
