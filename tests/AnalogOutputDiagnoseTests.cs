@@ -37,25 +37,18 @@ namespace Tests
         public void AFaultIsShownAndRearmClearsIt()
         {
             StandIn.Start("--fault 1,4");
-            try
+            using (var ui = new Ui<F_AnalogOutputDiagnose>(() => new F_AnalogOutputDiagnose()))
             {
-                using (var ui = new Ui<F_AnalogOutputDiagnose>(() => new F_AnalogOutputDiagnose()))
-                {
-                    ui.TypeIp("127.0.0.1");
-                    ui.Handler("B_StartSample_Click");
-                    Assert.Equal("Diagnose problem : Over temperature mask:1 CC or open load mask:4", ui.Get(f => ui.Control<Label>("L_AOInfo").Text));
-                    Assert.True(ui.Get(f => ui.Control<Button>("B_Rearm").Enabled));
+                ui.TypeIp("127.0.0.1");
+                ui.Handler("B_StartSample_Click");
+                Assert.Equal("Diagnose problem : Over temperature mask:1 CC or open load mask:4", ui.Get(f => ui.Control<Label>("L_AOInfo").Text));
+                Assert.True(ui.Get(f => ui.Control<Button>("B_Rearm").Enabled));
 
-                    ui.Handler("B_Rearm_Click");
-                    ui.Handler("timer1_Tick");
-                    Assert.Empty(ui.Messages);
-                    Assert.Equal("No diagnose problem", ui.Get(f => ui.Control<Label>("L_AOInfo").Text));
-                    Assert.False(ui.Get(f => ui.Control<Button>("B_Rearm").Enabled));
-                }
-            }
-            finally
-            {
-                StandIn.Stop();
+                ui.Handler("B_Rearm_Click");
+                ui.Handler("timer1_Tick");
+                Assert.Empty(ui.Messages);
+                Assert.Equal("No diagnose problem", ui.Get(f => ui.Control<Label>("L_AOInfo").Text));
+                Assert.False(ui.Get(f => ui.Control<Button>("B_Rearm").Enabled));
             }
         }
 

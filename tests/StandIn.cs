@@ -11,22 +11,22 @@ namespace Tests
     public static class StandIn
     {
         static Process process;
-        static string startedWith;
         static readonly List<string> lines = new List<string>();
 
+        /// <summary>Starts a new stand-in, so each test begins with a device in its power-on state.</summary>
         public static void Start(string args = "")
         {
-            if (process != null && !process.HasExited && startedWith == args)
-                return;
             Stop();
             string exe = Path.Combine(Path.GetDirectoryName(typeof(StandIn).Assembly.Location), "DeviceStandIn.exe");
             process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-            startedWith = args;
             process.OutputDataReceived += (s, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };
             process.BeginOutputReadLine();
+            process.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };
             process.BeginErrorReadLine();
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => Stop();
-            Wait(l => l.Contains("listening"), 30);
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => Stop();
+            Wait(l => l.Contains("listening") || process.HasExited, 30);
+            if (process.HasExited)
+                throw new InvalidOperationException("The stand-in did not start: " + string.Join("\n", lines));
         }
 
         public static void Stop()

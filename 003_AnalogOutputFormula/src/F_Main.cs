@@ -1,3 +1,5 @@
+using MXCommon_WebReference = AnalogOutputSingleMode.MXCommon_WebReference;
+using MSXE351x_WebReference = AnalogOutputSingleMode.MSXE351x_WebReference;
 using System;
 using System.Drawing;
 using System.ComponentModel;

@@ -3,6 +3,9 @@ using System.Windows.Forms;
 
 namespace AnalogOutputFormula
 {
+    /// <summary>
+    /// Read-only window that explains formula syntax. Each click on "Formula help" opens a new one.
+    /// </summary>
     public partial class FormulaHelp : Form
     {
         /// <summary>
@@ -58,6 +61,10 @@ namespace AnalogOutputFormula
                 "\\f1 -\\tab\\f0 LN (COS (PI)) (logarithm with a negative argument) \\par\r\n" +
                 "\\f1 -\\tab\\f0 5 / SIN (PI) (division by zero) \\par\r\n" +
                 "\\f1 -\\tab\\f0 SINH (1000) (operation leads to overflow) \\par\r\n" +
+                "\\pard\\par\r\n" +
+                "\\b In the formula the following variable are recognized :\\b0\\par\r\n" +
+                "\\pard\\fi-360\\li720\\tx720\\f1 -\\tab\\f0 'X ': Is a long integer variable that is incremented by the timestep value for each datum. The formula is always started with X = 0 \\par\r\n" +
+                "\\pard\\fi-360\\li720\\f1 -\\tab\\f0 'MAXOUT': Is the maximum output code. Please refer to the user manual for the exact range. ie. for 0-5V (MAXOUT corresponding to 10V), code for 5v = 32767 /2\\line This code is adjusted according to the polarity, unipolar or bipolar. \\par\r\n" +
                 "\\pard\\par\r\n" +
                 "\\lang1031\\f2\\fs20\\par\r\n" +
                 "}";

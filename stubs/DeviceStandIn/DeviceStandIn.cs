@@ -146,6 +146,13 @@ namespace DeviceStandIn
                 case "GeneratorInitSingle":
                     result = InitSingle(out note);
                     break;
+                case "GeneratorInitFormula":
+                    defaultResponse = true;
+                    result = InitFormula(out string error, out int errorStart, out int errorEnd, out note);
+                    outs.Add(Out("sError", Convert.ToBase64String(Encoding.ASCII.GetBytes(error))));
+                    outs.Add(Out("ulErrorStartPos", errorStart));
+                    outs.Add(Out("ulErrorEndPos", errorEnd));
+                    break;
                 case "GeneratorStart":
                     result = ForChannels(c => generatorList[c] == null ? ErrState : 0, c => generatorRunning[c] = true);
                     break;
@@ -203,6 +210,53 @@ namespace DeviceStandIn
                 return ErrArgument;
             generatorList[channel] = string.Join(" ", steps.Select(v => "(" + v.step + "," + v.value + ")"));
             decoded = "; channel " + channel + " at sampling source " + samplingSelection + "/" + samplingPrescaler + ", (time step,value): " + generatorList[channel];
+            return 0;
+        }
+
+        /// <summary>
+        /// Stores the formula (zero-terminated ASCII) for the channel after a syntax check of its
+        /// brackets; an error gives -21 with a text and the part of the formula it concerns. Like
+        /// the module, it takes longer the more X values there are to compute.
+        /// </summary>
+        int InitFormula(out string error, out int errorStart, out int errorEnd, out string decoded)
+        {
+            const int ErrFormula = -21;
+            string formula = Encoding.ASCII.GetString(Convert.FromBase64String(Arg("pFormula").InnerText)).TrimEnd('\0');
+            long xStart = long.Parse(Arg("lXStartValue").InnerText), xEnd = long.Parse(Arg("lXEndValue").InnerText);
+            ulong channel = U("ulChannel"), timeSteps = U("ulTimeSteps");
+            error = "";
+            errorStart = errorEnd = 0;
+            decoded = "; formula \"" + formula + "\"";
+            if (channel > 7 || U("ulOutputType") > 1 || U("ulPolarity") > 1 || U("ulGateTriggerMask") > 2 || U("ulStopState") > 3 || timeSteps == 0 || timeSteps > 0xFFFF || xEnd < xStart)
+                return ErrArgument;
+            if (formula.Trim().Length == 0)
+            {
+                error = "Empty formula";
+                return ErrFormula;
+            }
+            var open = new Stack<int>();
+            for (int i = 0; i < formula.Length; i++)
+            {
+                int kind = "([".IndexOf(formula[i]), closing = ")]".IndexOf(formula[i]);
+                if (kind >= 0)
+                    open.Push(i);
+                else if (closing >= 0 && (open.Count == 0 || "([".IndexOf(formula[open.Pop()]) != closing))
+                {
+                    error = "Unbalanced brackets";
+                    errorStart = errorEnd = i;
+                    return ErrFormula;
+                }
+            }
+            if (open.Count > 0)
+            {
+                error = "Unbalanced brackets";
+                errorStart = open.Last();
+                errorEnd = formula.Length;
+                return ErrFormula;
+            }
+            Thread.Sleep(TimeSpan.FromTicks((xEnd - xStart + 1) * 1000));
+            generatorList[channel] = formula;
+            decoded += " on channel " + channel + " for X = " + xStart + ".." + xEnd + ", time step " + timeSteps + ", sampling source " + samplingSelection + "/" + samplingPrescaler;
             return 0;
         }
 
