@@ -22,13 +22,7 @@ namespace Tests
         static void LoadCsv(Ui<F_Main> ui, string file)
         {
             string path = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(AnalogOutputSingleModeTests).Assembly.Location), "..", "..", "..", "data", file));
-            ui.OtherDialog = dialog =>
-            {
-                var fileDialog = ui.Control<OpenFileDialog>("CSVOpenDialog");
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fileDialog)).Text = path;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fileDialog)).PerformClick();
-                return true;
-            };
+            ui.OtherDialog = dialog => Ui<F_Main>.AnswerFileDialog(dialog, path);
             ui.Handler("B_LoadSCV_Click");
         }
 

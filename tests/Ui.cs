@@ -90,6 +90,17 @@ namespace Tests
             SetText(Enumerable.Range(0, 4).Select(i => (prefix + i, parts[i])).ToArray());
         }
 
+        /// <summary>Answers an open or save file dialog as a user would: types the file name, then clicks Open or Save.</summary>
+        public static bool AnswerFileDialog(Form dialog, string path)
+        {
+            var fileDialog = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog) as FileDialog;
+            if (fileDialog == null)
+                return false;
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fileDialog)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fileDialog)).PerformClick();
+            return true;
+        }
+
         public string TakeMessage()
         {
             Assert.NotEmpty(Messages);

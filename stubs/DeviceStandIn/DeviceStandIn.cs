@@ -1,5 +1,6 @@
-// Stand-in for the I/O module: plays its SOAP web service (MSXE351x analog outputs and generator) on
-// http://127.0.0.1:5555/ so the sample programs can run without the device. Every answer is
+// Stand-in for the I/O modules: plays their SOAP web service (MSXE351x analog outputs and generator,
+// MSXE360x analog input sequences) on http://127.0.0.1:5555/ and the sequence data port on
+// 127.0.0.1:8989, so the sample programs can run without the device. Every answer is
 // computed from the state the earlier calls left; each call prints one line with its decoded
 // arguments and its answer.
 // Start: mono DeviceStandIn.exe [--fault OVERTEMPMASK,SHORTCIRCUITMASK]
@@ -9,6 +10,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Xml;
@@ -33,6 +35,12 @@ namespace DeviceStandIn
         ulong samplingSelection, samplingPrescaler;
         readonly string[] generatorList = new string[8];
         readonly bool[] generatorRunning = new bool[8];
+        // Analog input sequence: the newest client of the data port, the sending thread and the
+        // status (0 none, 1 running, 2 ended)
+        volatile TcpClient dataClient;
+        Thread sequenceThread;
+        volatile bool sequenceStop;
+        volatile int sequenceStatus;
 
         XmlElement body;
         XmlElement call;
@@ -50,7 +58,10 @@ namespace DeviceStandIn
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:5555/");
             listener.Start();
-            Console.WriteLine("Device stand-in listening on http://127.0.0.1:5555/");
+            var data = new TcpListener(IPAddress.Loopback, 8989);
+            data.Start();
+            new Thread(() => { while (true) device.Accept(data.AcceptTcpClient()); }) { IsBackground = true }.Start();
+            Console.WriteLine("Device stand-in listening on http://127.0.0.1:5555/ and data port 127.0.0.1:8989");
             while (true)
             {
                 HttpListenerContext context = listener.GetContext();
@@ -162,6 +173,18 @@ namespace DeviceStandIn
                 case "GeneratorStopAndRelease":
                     result = ForChannels(c => 0, c => { generatorRunning[c] = false; generatorList[c] = null; });
                     break;
+                case "AnalogInputInitAndStartSequence":
+                    result = StartSequence();
+                    break;
+                case "AnalogInputGetSequenceStatus":
+                    defaultResponse = true;
+                    result = 0;
+                    outs.Add(Out("ulStatus", sequenceStatus));
+                    break;
+                case "AnalogInputStopAndReleaseSequence":
+                    StopSequence();
+                    result = 0;
+                    break;
                 default:
                     throw new NotSupportedException("Unknown operation " + call.LocalName + "(" + args + ")");
             }
@@ -272,6 +295,99 @@ namespace DeviceStandIn
                 return refused;
             channels.ForEach(apply);
             return 0;
+        }
+
+        void Accept(TcpClient client)
+        {
+            lock (sync)
+            {
+                if (dataClient != null)
+                    dataClient.Close();
+                dataClient = client;
+            }
+        }
+
+        /// <summary>Test voltage on input channel c: 10 mV per channel number plus one, within every gain's range.</summary>
+        static double TestVoltage(int channel)
+        {
+            return 0.01 * (channel + 1);
+        }
+
+        int StartSequence()
+        {
+            ulong mask = U("ulChannelMask"), count = U("ulNbrOfSequence"), format = U("ulDataFormat");
+            double frequency = double.Parse(Arg("dFrequency").InnerText, CultureInfo.InvariantCulture);
+            ulong[] gains = Values("pulGain");
+            int[] channels = Enumerable.Range(0, 8).Where(c => (mask & (1UL << c)) != 0).ToArray();
+            if (mask == 0 || mask > 0xFF || frequency <= 0 || frequency > 128000 || (format & ~0xDUL) != 0
+                || channels.Any(c => gains[c] != 1 && gains[c] != 10 && gains[c] != 100))
+                return ErrArgument;
+            if (sequenceStatus == 1)
+                return ErrState;
+            StopSequence();
+            sequenceStatus = 1;
+            sequenceStop = false;
+            sequenceThread = new Thread(() => SendSequences(channels, gains, count, frequency, format)) { IsBackground = true };
+            sequenceThread.Start();
+            return 0;
+        }
+
+        void StopSequence()
+        {
+            sequenceStop = true;
+            if (sequenceThread != null)
+                sequenceThread.Join();
+            sequenceThread = null;
+            sequenceStatus = 0;
+        }
+
+        /// <summary>
+        /// Sends the sequences to the data port client as they fall due at the frequency: per
+        /// sequence, as the data format bits ask, timestamp seconds and microseconds (bit 0),
+        /// sequence counter (bit 2) and hardware trigger status (bit 3), then one raw word per
+        /// enabled channel; 32-bit little-endian words, raw values offset binary around 8388607.
+        /// </summary>
+        void SendSequences(int[] channels, ulong[] gains, ulong count, double frequency, ulong format)
+        {
+            TcpClient client = null;
+            for (int wait = 0; wait < 200 && (client = dataClient) == null && !sequenceStop; wait++)
+                Thread.Sleep(10);
+            DateTime start = DateTime.UtcNow;
+            ulong sent = 0;
+            try
+            {
+                NetworkStream stream = client.GetStream();
+                while (!sequenceStop && (count == 0 || sent < count))
+                {
+                    ulong due = (ulong)((DateTime.UtcNow - start).TotalSeconds * frequency) + 1;
+                    if (count != 0 && due > count)
+                        due = count;
+                    var words = new List<uint>();
+                    for (; sent < due; sent++)
+                    {
+                        DateTime at = start.AddTicks((long)(sent * TimeSpan.TicksPerSecond / frequency));
+                        long micros = (at - new DateTime(1970, 1, 1)).Ticks / 10;
+                        if ((format & 1) != 0)
+                            words.AddRange(new[] { (uint)(micros / 1000000), (uint)(micros % 1000000) });
+                        if ((format & 4) != 0)
+                            words.Add((uint)sent);
+                        if ((format & 8) != 0)
+                            words.Add(0);
+                        foreach (int c in channels)
+                            words.Add((uint)Math.Round(8388607 + Math.Max(-1, Math.Min(1, TestVoltage(c) * gains[c] / 10)) * 8388607));
+                    }
+                    byte[] bytes = words.SelectMany(BitConverter.GetBytes).ToArray();
+                    stream.Write(bytes, 0, bytes.Length);
+                    Thread.Sleep(5);
+                }
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("Sequence data port: " + e.Message);
+            }
+            Console.WriteLine("Sequence: " + sent + " sequences sent");
+            if (!sequenceStop)
+                sequenceStatus = 2;
         }
 
         int InitWatchdog(ulong timeBase, ulong timeValue)
