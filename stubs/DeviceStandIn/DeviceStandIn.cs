@@ -7,7 +7,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -114,10 +113,12 @@ namespace DeviceStandIn
                     break;
                 case "AnalogOutputWrite1Value":
                     result = WriteOutputs(1UL << (int)Math.Min(U("ulChannel"), 63), _ => U("ulOutputType"), _ => U("ulPolarity"), _ => U("ulValue"));
+                    note = "; outputs " + string.Join(",", outputValue);
                     break;
                 case "AnalogOutputWriteMoreValues":
                     ulong[] types = Values("pulOutputType"), polarities = Values("pulPolarity"), values = Values("pulValue");
                     result = WriteOutputs(U("ulChannelMask"), c => types[c], c => polarities[c], c => values[c]);
+                    note = "; outputs " + string.Join(",", outputValue);
                     break;
                 case "AnalogOutputDiagnostic":
                     defaultResponse = true;
