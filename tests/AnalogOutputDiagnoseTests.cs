@@ -9,11 +9,8 @@ namespace Tests
         [Fact]
         public void StartWritePollAndStopAgainstTheStandIn()
         {
-            StandIn.Start();
-            using (var ui = new Ui<F_AnalogOutputDiagnose>(() => new F_AnalogOutputDiagnose()))
+            using (var ui = Ui<F_AnalogOutputDiagnose>.Connected(() => new F_AnalogOutputDiagnose(), "B_StartSample_Click"))
             {
-                ui.TypeIp("127.0.0.1");
-                ui.Handler("B_StartSample_Click");
                 Assert.Empty(ui.Messages);
                 Assert.True(ui.Get(f => ui.Control<Timer>("timer1").Enabled && ui.Control<Button>("B_AOWrite").Enabled));
                 Assert.Equal(300, ui.Get(f => ui.Control<Timer>("timer1").Interval));

@@ -9,11 +9,7 @@ namespace Tests
     {
         static Ui<F_Main> Connected()
         {
-            StandIn.Start();
-            var ui = new Ui<F_Main>(() => new F_Main());
-            ui.TypeIp("127.0.0.1");
-            ui.Handler("B_Connect_Click");
-            return ui;
+            return Ui<F_Main>.Connected(() => new F_Main(), "B_Connect_Click");
         }
 
         static string Text(Ui<F_Main> ui, string control)

@@ -8,11 +8,7 @@ namespace Tests
     {
         static Ui<F_AnalogOutputWrite1Value> Started()
         {
-            StandIn.Start();
-            var ui = new Ui<F_AnalogOutputWrite1Value>(() => new F_AnalogOutputWrite1Value());
-            ui.TypeIp("127.0.0.1");
-            ui.Handler("B_StartSample_Click");
-            return ui;
+            return Ui<F_AnalogOutputWrite1Value>.Connected(() => new F_AnalogOutputWrite1Value(), "B_StartSample_Click");
         }
 
         [Fact]

@@ -8,11 +8,7 @@ namespace Tests
     {
         static Ui<F_AnalogOutputWriteMoreValues> Started()
         {
-            StandIn.Start();
-            var ui = new Ui<F_AnalogOutputWriteMoreValues>(() => new F_AnalogOutputWriteMoreValues());
-            ui.TypeIp("127.0.0.1");
-            ui.Handler("B_StartSample_Click");
-            return ui;
+            return Ui<F_AnalogOutputWriteMoreValues>.Connected(() => new F_AnalogOutputWriteMoreValues(), "B_StartSample_Click");
         }
 
         [Fact]

@@ -43,6 +43,16 @@ namespace Tests
             });
         }
 
+        /// <summary>Starts a fresh stand-in, opens the form and connects it to 127.0.0.1 through the given handler.</summary>
+        public static Ui<T> Connected(Func<T> create, string connectHandler)
+        {
+            StandIn.Start();
+            var ui = new Ui<T>(create);
+            ui.TypeIp("127.0.0.1");
+            ui.Handler(connectHandler);
+            return ui;
+        }
+
         public void Run(Action action)
         {
             Execute(action);

@@ -10,11 +10,8 @@ namespace Tests
         [Fact]
         public void StartPollWriteAndStopTheWatchdog()
         {
-            StandIn.Start();
-            using (var ui = new Ui<F_Watchdog>(() => new F_Watchdog()))
+            using (var ui = Ui<F_Watchdog>.Connected(() => new F_Watchdog(), "B_InitAndStartWatchdog_Click"))
             {
-                ui.TypeIp("127.0.0.1");
-                ui.Handler("B_InitAndStartWatchdog_Click");
                 Assert.Empty(ui.Messages);
                 Assert.Contains("ulTimeBase=1, ulTimeValue=2000", StandIn.Last("IOWatchdogInitAndStart"));
                 Assert.True(ui.Get(f => ui.Control<Timer>("timer1").Enabled));
@@ -42,11 +39,8 @@ namespace Tests
         [Fact]
         public void StoppingAWatchdogThatIsNotRunningShowsTheErrorAndKeepsTheButtons()
         {
-            StandIn.Start();
-            using (var ui = new Ui<F_Watchdog>(() => new F_Watchdog()))
+            using (var ui = Ui<F_Watchdog>.Connected(() => new F_Watchdog(), "B_InitAndStartWatchdog_Click"))
             {
-                ui.TypeIp("127.0.0.1");
-                ui.Handler("B_InitAndStartWatchdog_Click");
                 ui.Handler("B_StopAndReleaseWatchdog_Click");
                 ui.Handler("B_StopAndReleaseWatchdog_Click");
                 Assert.Equal("Function error: IOWatchdogStopAndRelease Error : -2", ui.TakeMessage());
