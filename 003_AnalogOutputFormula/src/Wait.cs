@@ -13,7 +13,7 @@ namespace AnalogOutputFormula
 
 		/// <summary>
 		/// With bShow the window is shown and painted at once, since the call that follows keeps
-		/// the UI thread busy.
+		/// the UI thread busy; DoEvents first lets Mono map the window, or nothing is painted.
 		/// </summary>
 		public Wait(bool bShow)
 		{
@@ -21,6 +21,7 @@ namespace AnalogOutputFormula
 			if (bShow)
 			{
 				Show();
+				Application.DoEvents();
 				Refresh();
 				Cursor.Current = Cursors.WaitCursor;
 			}

@@ -1171,9 +1171,14 @@ namespace AnalogOutputSingleMode
 					catch 
 					{
 						// A bad entry is committed and then replaced, time step with 1 and value
-						// with 0, instead of cancelling the edit.
+						// with 0, instead of cancelling the edit. EndEdit validates again under Mono,
+						// so the handler is off meanwhile, and Cancel keeps the grid from committing
+						// the bad entry again over the replacement.
+						DGW_Datas.CellValidating -= DGW_Datas_CellValidating;
 						DGW_Datas.EndEdit();							   
+						DGW_Datas.CellValidating += DGW_Datas_CellValidating;
 						DGW_Datas.Rows[e.RowIndex].Cells[0].Value = 1;
+						e.Cancel = true;
 					}
 				}
 				else
@@ -1185,8 +1190,11 @@ namespace AnalogOutputSingleMode
 					}
 					catch 
 					{
+						DGW_Datas.CellValidating -= DGW_Datas_CellValidating;
 						DGW_Datas.EndEdit();							   
+						DGW_Datas.CellValidating += DGW_Datas_CellValidating;
 						DGW_Datas.Rows[e.RowIndex].Cells[1].Value = 0;
+						e.Cancel = true;
 					}
 				}
 			}

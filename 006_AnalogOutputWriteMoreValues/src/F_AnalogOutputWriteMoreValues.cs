@@ -714,7 +714,7 @@ namespace AnalogOutputWriteMoreValues
             this.L_AOInfo.ForeColor = System.Drawing.Color.Black;
             this.L_AOInfo.Location = new System.Drawing.Point(8, 16);
             this.L_AOInfo.Name = "L_AOInfo";
-            this.L_AOInfo.Size = new System.Drawing.Size(528, 24);
+            this.L_AOInfo.Size = new System.Drawing.Size(528, 26);
             this.L_AOInfo.TabIndex = 0;
             this.L_AOInfo.Visible = false;
             // 

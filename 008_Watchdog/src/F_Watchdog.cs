@@ -260,7 +260,7 @@ namespace Watchdog
             this.L_WatchdogInfo.ForeColor = System.Drawing.Color.Black;
             this.L_WatchdogInfo.Location = new System.Drawing.Point(8, 16);
             this.L_WatchdogInfo.Name = "L_WatchdogInfo";
-            this.L_WatchdogInfo.Size = new System.Drawing.Size(528, 24);
+            this.L_WatchdogInfo.Size = new System.Drawing.Size(528, 26);
             this.L_WatchdogInfo.TabIndex = 0;
             this.L_WatchdogInfo.Text = "Watchdog status: 0,value: 0.";
             this.L_WatchdogInfo.Visible = false;
