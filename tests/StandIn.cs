@@ -13,6 +13,11 @@ namespace Tests
         static Process process;
         static readonly List<string> lines = new List<string>();
 
+        static StandIn()
+        {
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => Stop();
+        }
+
         /// <summary>Starts a new stand-in, so each test begins with a device in its power-on state.</summary>
         public static void Start(string args = "")
         {
@@ -23,7 +28,6 @@ namespace Tests
             process.BeginOutputReadLine();
             process.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };
             process.BeginErrorReadLine();
-            AppDomain.CurrentDomain.DomainUnload += (s, e) => Stop();
             Wait(l => l.Contains("listening") || process.HasExited, 30);
             if (process.HasExited)
                 throw new InvalidOperationException("The stand-in did not start: " + string.Join("\n", lines));

@@ -33,7 +33,7 @@ namespace Tests
 
         public Ui(Func<T> create)
         {
-            Execute(() =>
+            Run(() =>
             {
                 Form = create();
                 Form.Show();
@@ -54,11 +54,6 @@ namespace Tests
         }
 
         public void Run(Action action)
-        {
-            Execute(action);
-        }
-
-        static void Execute(Action action)
         {
             Exception error = null;
             using (var done = new ManualResetEventSlim())

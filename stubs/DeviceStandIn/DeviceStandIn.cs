@@ -33,7 +33,6 @@ namespace DeviceStandIn
         // Generator: sampling rate source and prescaler, and per channel the list it was given
         ulong samplingSelection, samplingPrescaler;
         readonly string[] generatorList = new string[8];
-        readonly bool[] generatorRunning = new bool[8];
         // Analog input sequence: the newest client of the data port, the sending thread and the
         // status (0 none, 1 running, 2 ended)
         volatile TcpClient dataClient;
@@ -166,13 +165,13 @@ namespace DeviceStandIn
                     outs.Add(Out("ulErrorEndPos", errorEnd));
                     break;
                 case "GeneratorStart":
-                    result = ForChannels(c => generatorList[c] == null ? ErrState : 0, c => generatorRunning[c] = true);
+                    result = ForChannels(c => generatorList[c] == null ? ErrState : 0, c => { });
                     break;
                 case "GeneratorStop":
-                    result = ForChannels(c => 0, c => generatorRunning[c] = false);
+                    result = ForChannels(c => 0, c => { });
                     break;
                 case "GeneratorStopAndRelease":
-                    result = ForChannels(c => 0, c => { generatorRunning[c] = false; generatorList[c] = null; });
+                    result = ForChannels(c => 0, c => generatorList[c] = null);
                     break;
                 case "AnalogInputInitAndStartSequence":
                     result = StartSequence();
@@ -203,14 +202,11 @@ namespace DeviceStandIn
         int WriteOutputs(ulong channelMask, Func<int, ulong> outputType, Func<int, ulong> polarity, Func<int, ulong> value)
         {
             ulong triggerMask = U("ulTriggerMask");
-            if (channelMask == 0 || channelMask > 0xFF || triggerMask > 2)
+            int[] channels = Channels(channelMask);
+            if (channelMask == 0 || channelMask > 0xFF || triggerMask > 2 || channels.Any(c => outputType(c) > 1 || polarity(c) > 1 || value(c) > 0xFFFF))
                 return ErrArgument;
-            for (int c = 0; c < 8; c++)
-                if ((channelMask & (1UL << c)) != 0 && (outputType(c) > 1 || polarity(c) > 1 || value(c) > 0xFFFF))
-                    return ErrArgument;
-            for (int c = 0; c < 8; c++)
-                if ((channelMask & (1UL << c)) != 0)
-                    outputValue[c] = value(c);
+            foreach (int c in channels)
+                outputValue[c] = value(c);
             waitingForTrigger = triggerMask != 0;
             if (watchdogInitialised && !watchdogElapsed)
                 watchdogDeadline = DateTime.UtcNow + watchdogPeriod;
@@ -225,7 +221,7 @@ namespace DeviceStandIn
         {
             decoded = "";
             ulong channel = U("ulChannel"), fixedSteps = U("ulFixedSteps");
-            if (channel > 7 || U("ulOutputType") > 1 || U("ulPolarity") > 1 || U("ulGateTriggerMask") > 2 || U("ulStopState") > 3 || fixedSteps > 0xFFFF)
+            if (BadChannelSettings(channel) || fixedSteps > 0xFFFF)
                 return ErrArgument;
             var steps = fixedSteps == 0
                 ? Values("pulDatas").Select(v => (step: v >> 16, value: v & 0xFFFF)).ToArray()
@@ -251,7 +247,7 @@ namespace DeviceStandIn
             error = "";
             errorStart = errorEnd = 0;
             decoded = "; formula \"" + formula + "\"";
-            if (channel > 7 || U("ulOutputType") > 1 || U("ulPolarity") > 1 || U("ulGateTriggerMask") > 2 || U("ulStopState") > 3 || timeSteps == 0 || timeSteps > 0xFFFF || xEnd < xStart)
+            if (BadChannelSettings(channel) || timeSteps == 0 || timeSteps > 0xFFFF || xEnd < xStart)
                 return ErrArgument;
             if (formula.Trim().Length == 0)
             {
@@ -284,17 +280,29 @@ namespace DeviceStandIn
             return 0;
         }
 
+        /// <summary>Channel, output type, polarity, gate/trigger and stop state of a generator init, out of range.</summary>
+        bool BadChannelSettings(ulong channel)
+        {
+            return channel > 7 || U("ulOutputType") > 1 || U("ulPolarity") > 1 || U("ulGateTriggerMask") > 2 || U("ulStopState") > 3;
+        }
+
+        /// <summary>The channels (0..7) whose bits are set in the mask.</summary>
+        static int[] Channels(ulong mask)
+        {
+            return Enumerable.Range(0, 8).Where(c => (mask & (1UL << c)) != 0).ToArray();
+        }
+
         /// <summary>Checks, then applies, an action to each channel of ulChannelMask.</summary>
         int ForChannels(Func<int, int> check, Action<int> apply)
         {
             ulong mask = U("ulChannelMask");
             if (mask == 0 || mask > 0xFF)
                 return ErrArgument;
-            var channels = Enumerable.Range(0, 8).Where(c => (mask & (1UL << c)) != 0).ToList();
+            int[] channels = Channels(mask);
             int refused = channels.Select(check).FirstOrDefault(r => r != 0);
             if (refused != 0)
                 return refused;
-            channels.ForEach(apply);
+            Array.ForEach(channels, apply);
             return 0;
         }
 
@@ -319,7 +327,7 @@ namespace DeviceStandIn
             ulong mask = U("ulChannelMask"), count = U("ulNbrOfSequence"), format = U("ulDataFormat");
             double frequency = double.Parse(Arg("dFrequency").InnerText, CultureInfo.InvariantCulture);
             ulong[] gains = Values("pulGain");
-            int[] channels = Enumerable.Range(0, 8).Where(c => (mask & (1UL << c)) != 0).ToArray();
+            int[] channels = Channels(mask);
             if (mask == 0 || mask > 0xFF || frequency <= 0 || frequency > 128000 || (format & ~0xDUL) != 0
                 || channels.Any(c => gains[c] != 1 && gains[c] != 10 && gains[c] != 100))
                 return ErrArgument;
@@ -396,7 +404,7 @@ namespace DeviceStandIn
             if (timeBase > 2 || timeValue == 0 || timeValue > 0xFFFF)
                 return ErrArgument;
             watchdogTimeBase = timeBase;
-            watchdogPeriod = TimeSpan.FromTicks((long)timeValue * (timeBase == 0 ? 10 : timeBase == 1 ? 10000 : 10000000));
+            watchdogPeriod = TimeSpan.FromTicks((long)timeValue * TicksPerUnit(timeBase));
             watchdogDeadline = DateTime.UtcNow + watchdogPeriod;
             watchdogInitialised = true;
             watchdogElapsed = false;
@@ -414,10 +422,15 @@ namespace DeviceStandIn
             }
         }
 
+        /// <summary>Ticks in one unit of the watchdog time base: 0 µs, 1 ms, 2 s.</summary>
+        static long TicksPerUnit(ulong timeBase)
+        {
+            return timeBase == 0 ? 10 : timeBase == 1 ? 10000 : 10000000;
+        }
+
         ulong TimeLeft()
         {
-            double ticksPerUnit = watchdogTimeBase == 0 ? 10 : watchdogTimeBase == 1 ? 10000 : 10000000;
-            return (ulong)Math.Ceiling((watchdogDeadline - DateTime.UtcNow).Ticks / ticksPerUnit);
+            return (ulong)Math.Ceiling((watchdogDeadline - DateTime.UtcNow).Ticks / (double)TicksPerUnit(watchdogTimeBase));
         }
 
         static KeyValuePair<string, string> Out(string name, object value)
