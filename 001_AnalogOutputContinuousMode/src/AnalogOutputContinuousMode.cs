@@ -77,17 +77,15 @@ namespace AnalogOutputContinuousMode
             // Open out desired IAnalogOutput Task.
             double result = theAo.Open();
 
-            // The first two branches test the same constant, so the second message is never
-            // reached for that code.
             if (Convert.ToInt32(result) == MxDefs.MX_WARN_INVALID_PROPERTY_CONFIG)
             {
                 throw new ApplicationException("Local configuration incompatible with Server Configuration for Property SampleRate. \nUsing Server Value.");
             }
-            else if (Convert.ToInt32(result) == MxDefs.MX_WARN_INVALID_PROPERTY_CONFIG)
+            else if (Convert.ToInt32(result) == MxDefs.MX_WARN_INVALID_CODESIZE)
             {
                 throw new ApplicationException("Device CodeSize does not match local value for Ao Task.  \nUsing device value.");
             }
-            else if (Convert.ToInt32(result) != int.MinValue) // MX_WARN_MIN
+            else if (Convert.ToInt32(result) != MxDefs.MX_SUCCESS)
             {
                 throw new ApplicationException("Error For Ao Task: " + MxDefs.ErrorString(result)); // An error occurred, this task did not open. 
             }
@@ -112,30 +110,34 @@ namespace AnalogOutputContinuousMode
 
             Random rand = new Random();
 
-            // Set each of the writing tasks.
-            for (int i = 0; i < 8 * 8192; i++)
+            try
             {
-                // NextDouble is in [0, 1), so val falls in [0, 10).
-                double val = rand.NextDouble() * 10;
-                theAo.EngSimpleWrite(0, val);
-
-                currentValues[j] = val;
-                j++;
-                // Prints once per eight writes, e.g. after samples 8, 16, ... up to 65536, which
-                // is 8192 lines.
-                if(j >= 8)
+                // Set each of the writing tasks.
+                for (int i = 0; i < 8 * 8192; i++)
                 {
-                    Console.WriteLine("For {0} Samples, the value of the first 8 channels were: {1}", (i + 1), string.Join(",", currentValues));
-                    j = 0;
-                }
-            }
-            // Pauses one second before closing, letting the last write settle on the output.
-            Thread.Sleep(1000);
+                    // NextDouble is in [0, 1), so val falls in [0, 10).
+                    double val = rand.NextDouble() * 10;
+                    theAo.EngSimpleWrite(0, val);
 
-            // Close
-            theAo.Close();
-            
-            // Close is skipped if a write throws, leaving the output open.
+                    currentValues[j] = val;
+                    j++;
+                    // Prints once per eight writes, e.g. after samples 8, 16, ... up to 65536, which
+                    // is 8192 lines.
+                    if(j >= 8)
+                    {
+                        Console.WriteLine("For {0} Samples, the value of the first 8 channels were: {1}", (i + 1), string.Join(",", currentValues));
+                        j = 0;
+                    }
+                }
+                // Pauses one second before closing, letting the last write settle on the output.
+                Thread.Sleep(1000);
+            }
+            finally
+            {
+                // Close, also when a write throws, so the output task does not stay open.
+                theAo.Close();
+            }
+
             return;
         }
         #endregion

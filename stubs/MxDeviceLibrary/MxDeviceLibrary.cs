@@ -13,16 +13,18 @@ namespace MXCommon
 
     public static class MxDefs
     {
-        public const int MX_WARN_MIN = int.MinValue;
+        public const int MX_SUCCESS = 0;
         public const int MX_WARN_INVALID_PROPERTY_CONFIG = int.MinValue + 1;
+        public const int MX_WARN_INVALID_CODESIZE = int.MinValue + 2;
         public const int MX_ERR_TASK_ALREADY_OPEN = -2;
 
         public static string ErrorString(double code)
         {
             switch (Convert.ToInt32(code))
             {
-                case MX_WARN_MIN: return "No error";
+                case MX_SUCCESS: return "No error";
                 case MX_WARN_INVALID_PROPERTY_CONFIG: return "Invalid property configuration";
+                case MX_WARN_INVALID_CODESIZE: return "Device code size differs from the local one";
                 case MX_ERR_TASK_ALREADY_OPEN: return "Task is already open";
                 default: return "Unknown error " + code;
             }
@@ -82,7 +84,7 @@ namespace MSXE351x
             if (IsOpen)
                 return MXCommon.MxDefs.MX_ERR_TASK_ALREADY_OPEN;
             IsOpen = true;
-            return MXCommon.MxDefs.MX_WARN_MIN;
+            return MXCommon.MxDefs.MX_SUCCESS;
         }
 
         public string GetDeviceDescriptionOut(string reason)
