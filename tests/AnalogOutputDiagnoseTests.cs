@@ -51,7 +51,7 @@ namespace Tests
 
         [Theory]
         [InlineData("127..0.1", "IP address error: The IP address you enter is not valid, please try again.")]
-        [InlineData("127.a.0.1", "IP address error: The IP address you enter is not valid, please try again.")]
+        [InlineData("127.0.0. 1", "IP address error: The IP address you enter is not valid, please try again.")]
         [InlineData("127.300.0.1", "IP address error: The IP address (part 2) you enter is not valid, please try again.")]
         public void ABadAddressIsRefusedBeforeAnyCall(string ip, string message)
         {

@@ -44,13 +44,15 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("12x", "Input error: Incorrect value in field \"Value to write\"")]
-        [InlineData("70000", "Function error: AnalogOutputWrite1Value Error : -1")]
-        public void ABadValueIsReported(string value, string message)
+        [InlineData("TB_Value", "12x", "Input error: Incorrect value in field \"Value to write\"")]
+        [InlineData("TB_Value", "70000", "Function error: AnalogOutputWrite1Value Error : -1")]
+        [InlineData("TB_TriggerCount", "", "Input error: Incorrect value in field \"Trigger Count\"")]
+        public void ABadValueIsReported(string field, string value, string message)
         {
             using (var ui = Started())
             {
-                ui.SetText(("TB_Value", value));
+                ui.Run(() => ui.Control<ComboBox>("CB_TriggerMask").SelectedIndex = 1);
+                ui.SetText((field, value));
                 ui.Handler("B_AOWrite_Click");
                 Assert.Equal(message, ui.TakeMessage());
             }
@@ -59,6 +61,7 @@ namespace Tests
         [Theory]
         [InlineData("127.0..1", "IP address error: The IP address you enter is not valid, please try again.")]
         [InlineData("127.0.0.256", "IP address error: The IP address (part 4) you enter is not valid, please try again.")]
+        [InlineData("127.0. 0.1", "IP address error: The IP address you enter is not valid, please try again.")]
         public void ABadAddressIsRefused(string ip, string message)
         {
             using (var ui = new Ui<F_AnalogOutputWrite1Value>(() => new F_AnalogOutputWrite1Value()))

@@ -67,10 +67,10 @@ namespace AnalogOutputDiagnose
          return;
         }
        // Rejects text that is not an unsigned decimal number, so the Convert.ToUInt64 calls below
-       // cannot throw on letters or a minus sign. The parsed value is thrown away; only success
+       // cannot throw on letters, spaces or a sign. The parsed value is thrown away; only success
        // matters.
-       if (!ulong.TryParse(TB_IPAddress_0.Text, out ippart) || !ulong.TryParse(TB_IPAddress_1.Text, out ippart) ||
-         !ulong.TryParse(TB_IPAddress_2.Text, out ippart) || !ulong.TryParse(TB_IPAddress_3.Text, out ippart))
+       if (!ulong.TryParse(TB_IPAddress_0.Text, System.Globalization.NumberStyles.None, null, out ippart) || !ulong.TryParse(TB_IPAddress_1.Text, System.Globalization.NumberStyles.None, null, out ippart) ||
+         !ulong.TryParse(TB_IPAddress_2.Text, System.Globalization.NumberStyles.None, null, out ippart) || !ulong.TryParse(TB_IPAddress_3.Text, System.Globalization.NumberStyles.None, null, out ippart))
         {
          MessageBox.Show("The IP address you enter is not valid, please try again.",
                             "IP address error", MessageBoxButtons.OK, MessageBoxIcon.Warning);

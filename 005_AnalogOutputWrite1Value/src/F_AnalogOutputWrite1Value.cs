@@ -117,6 +117,15 @@ namespace AnalogOutputWrite1Value
 				MessageBox.Show("The IP address you enter is not valid, please try again.", "IP address error", MessageBoxButtons.OK, MessageBoxIcon.Warning) ;
 				return ;
 			}
+            // Rejects text that is not an unsigned decimal number (letters, spaces, a sign, too
+            // many digits), so the Convert.ToUInt64 calls below cannot throw.
+            ulong ippart;
+            if (!ulong.TryParse(TB_IPAddress_0.Text, System.Globalization.NumberStyles.None, null, out ippart) || !ulong.TryParse(TB_IPAddress_1.Text, System.Globalization.NumberStyles.None, null, out ippart) ||
+                !ulong.TryParse(TB_IPAddress_2.Text, System.Globalization.NumberStyles.None, null, out ippart) || !ulong.TryParse(TB_IPAddress_3.Text, System.Globalization.NumberStyles.None, null, out ippart))
+            {
+                MessageBox.Show("The IP address you enter is not valid, please try again.", "IP address error", MessageBoxButtons.OK, MessageBoxIcon.Warning) ;
+                return ;
+            }
             // Each part must be below 256. The parts are checked in order, and the first failing
             // part is the one reported.
             if((Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) >= 0)&&
@@ -271,7 +280,15 @@ namespace AnalogOutputWrite1Value
                 // Converts the zero-based edge index to the value sent: "Rising edge" sends 1,
                 // "Falling edge" 2 and "Both edge" 3. The edge stays 0 whenever no edge is read.
                 ulTriggerEdge  = (UInt64)CB_TriggerEdge.SelectedIndex + 1;
-                ulTriggerCount = (UInt64)Convert.ToUInt64(TB_TriggerCount.Text.ToString(),10);
+                try
+                {
+                    ulTriggerCount = (UInt64)Convert.ToUInt64(TB_TriggerCount.Text.ToString(),10);
+                }
+                catch
+                {
+                    MessageBox.Show("Incorrect value in field \"Trigger Count\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning) ;
+                    return ;
+                }
             }
 
             try
