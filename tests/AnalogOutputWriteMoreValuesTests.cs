@@ -71,16 +71,18 @@ namespace Tests
             }
         }
 
-        [Fact]
-        public void AValueThatDoesNotParseIsReportedAndWrittenAsZero()
+        [Theory]
+        [InlineData("TB_Value0", "abc", "Value to write")]
+        [InlineData("TB_TriggerCount", "-1", "Trigger Count")]
+        public void AFieldThatDoesNotParseIsReportedAndNothingIsWritten(string field, string text, string label)
         {
             using (var ui = Started())
             {
-                ui.SetText(("TB_Value0", "abc"));
+                ui.Run(() => ui.Control<ComboBox>("CB_TriggerMask").SelectedIndex = 1);
+                ui.SetText((field, text));
                 ui.Handler("B_AOWrite_Click");
-                Assert.Equal("Input error: Incorrect value in field \"Value to write\"", ui.TakeMessage());
-                Assert.Contains("ulChannelMask=1, ", StandIn.Last("AnalogOutputWriteMoreValues"));
-                Assert.Contains("pulValue=[[0,0,0,0,0,0,0,0]]", StandIn.Last("AnalogOutputWriteMoreValues"));
+                Assert.Equal("Input error: Incorrect value in field \"" + label + "\"", ui.TakeMessage());
+                Assert.Throws<System.TimeoutException>(() => StandIn.Wait(l => l.StartsWith("AnalogOutputWriteMoreValues("), 1));
             }
         }
 
@@ -95,14 +97,16 @@ namespace Tests
             }
         }
 
-        [Fact]
-        public void AnOutOfRangeAddressPartIsRefused()
+        [Theory]
+        [InlineData("127.0.999.1", "The IP address (part 3) you enter is not valid, please try again.")]
+        [InlineData("127.0.-1.1", "The IP address you enter is not valid, please try again.")]
+        public void ABadAddressIsRefused(string ip, string message)
         {
             using (var ui = new Ui<F_AnalogOutputWriteMoreValues>(() => new F_AnalogOutputWriteMoreValues()))
             {
-                ui.TypeIp("127.0.999.1");
+                ui.TypeIp(ip);
                 ui.Handler("B_StartSample_Click");
-                Assert.Equal("IP address error: The IP address (part 3) you enter is not valid, please try again.", ui.TakeMessage());
+                Assert.Equal("IP address error: " + message, ui.TakeMessage());
             }
         }
     }

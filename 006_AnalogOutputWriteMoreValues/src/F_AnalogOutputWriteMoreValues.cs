@@ -970,8 +970,15 @@ namespace AnalogOutputWriteMoreValues
 			}
 
 			// Convert.ToUInt64 throws on non-numeric text, on a leading minus sign, or on a value
-			// too large for UInt64. None of these cases are caught here. The >= 0 test is always
+			// too large for UInt64, so such text is refused first. The >= 0 test is always
 			// true for an unsigned value, so only the < 256 bound actually limits the octet.
+			ulong ippart;
+			if (!ulong.TryParse(TB_IPAddress_0.Text, System.Globalization.NumberStyles.None, null, out ippart) || !ulong.TryParse(TB_IPAddress_1.Text, System.Globalization.NumberStyles.None, null, out ippart) ||
+				!ulong.TryParse(TB_IPAddress_2.Text, System.Globalization.NumberStyles.None, null, out ippart) || !ulong.TryParse(TB_IPAddress_3.Text, System.Globalization.NumberStyles.None, null, out ippart))
+			{
+			  MessageBox.Show("The IP address you enter is not valid, please try again.", "IP address error", MessageBoxButtons.OK, MessageBoxIcon.Warning); 
+			  return;
+			}
 			if (Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) >= 0 && Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) < 256)
             {
 			  if (Convert.ToUInt64(TB_IPAddress_1.Text.ToString(), 10) >= 0 && Convert.ToUInt64(TB_IPAddress_1.Text.ToString(), 10) < 256)
@@ -1254,12 +1261,12 @@ namespace AnalogOutputWriteMoreValues
 							aulOutputType.ulValue[i]		 = (UInt64)(CB_OutputType0.SelectedIndex);
 							aulPolarity.ulValue[i]			 = (UInt64)(CB_Polarity0.SelectedIndex);
 
-							// A parse failure only shows a message. The slot stays 0 and the loop
-							// and the write still go on, so that channel is written with 0.
+							// A parse failure shows a message and ends the click, so nothing is
+							// written.
 							try
 							{ aulValueToWrite.ulValue[i]	 = Convert.ToUInt64(TB_Value0.Text.ToString(), 10); }
 							catch
-							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 						}
 						break;
 
@@ -1273,7 +1280,7 @@ namespace AnalogOutputWriteMoreValues
 							try
 							{ aulValueToWrite.ulValue[i]	 = Convert.ToUInt64(TB_Value1.Text.ToString(), 10); }
 							catch
-							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 						}
 						break;
 
@@ -1287,7 +1294,7 @@ namespace AnalogOutputWriteMoreValues
 							try
 							{ aulValueToWrite.ulValue[i]	 = Convert.ToUInt64(TB_Value2.Text.ToString(), 10); }
 							catch
-							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 						}
 						break;
 	
@@ -1301,7 +1308,7 @@ namespace AnalogOutputWriteMoreValues
 							try
 							{ aulValueToWrite.ulValue[i]	 = Convert.ToUInt64(TB_Value3.Text.ToString(), 10); }
 							catch
-							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 						}
 						break;
 
@@ -1315,7 +1322,7 @@ namespace AnalogOutputWriteMoreValues
 							try
 							{ aulValueToWrite.ulValue[i]	 = Convert.ToUInt64(TB_Value4.Text.ToString(), 10); }
 							catch
-							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 						}
 						break;
 	
@@ -1329,7 +1336,7 @@ namespace AnalogOutputWriteMoreValues
 							try
 							{ aulValueToWrite.ulValue[i]	 = Convert.ToUInt64(TB_Value5.Text.ToString(), 10); }
 							catch
-							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 						}
 						break;
 	
@@ -1343,7 +1350,7 @@ namespace AnalogOutputWriteMoreValues
 							try
 							{ aulValueToWrite.ulValue[i]	 = Convert.ToUInt64(TB_Value6.Text.ToString(), 10); }
 							catch
-							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 						}
 						break;
 
@@ -1357,7 +1364,7 @@ namespace AnalogOutputWriteMoreValues
 							try
 							{ aulValueToWrite.ulValue[i]	 = Convert.ToUInt64(TB_Value7.Text.ToString(), 10); }
 							catch
-							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+							{ MessageBox.Show("Incorrect value in field \"Value to write\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 						}
 						break;
 
@@ -1378,9 +1385,11 @@ namespace AnalogOutputWriteMoreValues
 				// The combo's own "Rising edge" text is shown but no item is selected until the
 				// user picks one, so an untouched combo gives index -1 and sends 0.
 				ulTriggerEdge	= (UInt64)(CB_TriggerEdge.SelectedIndex + 1);	// Don't take ACTIVE_LOW_TO_HIGH value for Trigger edge param
-				// Unlike the channel values, this parse has no try block, so non-numeric or
-				// negative text throws out of the handler before the write is attempted.
-				ulTriggerCount	= Convert.ToUInt64(TB_TriggerCount.Text.ToString(), 10);
+				// Non-numeric or negative text ends the click before the write is attempted.
+				try
+				{ ulTriggerCount	= Convert.ToUInt64(TB_TriggerCount.Text.ToString(), 10); }
+				catch
+				{ MessageBox.Show("Incorrect value in field \"Trigger Count\"", "Input error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 			}
 
 			try
