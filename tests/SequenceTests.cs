@@ -64,11 +64,12 @@ namespace Tests
             using (var ui = Opened())
             {
                 Configure(ui, "50", 0);
+                ui.Run(() => ui.Control<ComboBox>("connectionComboBox2").SelectedIndex = 1);
                 ui.Handler("startButton_Click");
                 Assert.Empty(ui.Messages);
                 string start = StandIn.Last("AnalogInputInitAndStartSequence");
                 Assert.Contains("ulChannelMask=37, ulNbrOfSequence=50, ulDelayMode=0, dFrequency=1000, pulGain=[[1,0,10,0,0,100,0,0]]", start);
-                Assert.Contains("ulDataFormat=5, ", start);
+                Assert.Contains("ulDataFormat=5, ulCouplingMask=0, ulConnectionMask=4, ", start);
 
                 string shown = WaitForShown(ui, "Number of sequences received: 50");
                 Assert.Contains("sequence counter = 49", shown);
@@ -102,6 +103,24 @@ namespace Tests
                 ui.Handler("sequenceStatusTimer_Tick");
                 Assert.Equal("No sequence running", ui.Get(f => ui.Control<ToolStripStatusLabel>("statusLabel").Text));
             }
+        }
+
+        [Fact]
+        public void TheReceiverEndsWhenTheModuleClosesTheDataConnection()
+        {
+            var module = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            module.Start();
+            var client = new DataClient("127.0.0.1", ((System.Net.IPEndPoint)module.LocalEndpoint).Port, 16, 0, null);
+            // Started off the test's own context, so the worker reports its end on the thread pool.
+            Assert.Equal(0, System.Threading.Tasks.Task.Run(() => client.StartListening()).Result);
+            module.AcceptSocket().Close();
+            var worker = (System.ComponentModel.BackgroundWorker)typeof(DataClient).GetField("worker", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(client);
+            for (int i = 0; i < 100 && worker.IsBusy; i++)
+                System.Threading.Thread.Sleep(20);
+            bool busy = worker.IsBusy;
+            client.Close();
+            module.Stop();
+            Assert.False(busy);
         }
 
         [Fact]

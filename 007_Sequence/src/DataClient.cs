@@ -70,9 +70,11 @@ namespace Sequence
                 while (!worker.CancellationPending)
                 {
                     int position = 0;
-                    // Receive blocks until bytes arrive. A zero return skips the inner loop, so
-                    // the outer loop keeps calling Receive until cancellation is requested.
+                    // Receive blocks until bytes arrive. A zero return means the module closed
+                    // the connection, which ends the worker.
                     recepted = socket.Receive(buffer); 
+                    if (recepted == 0)
+                        break;
                     if (_writer!=null)
                     {
                     // The writer records the raw bytes exactly as received, before they are split

@@ -903,9 +903,9 @@ namespace Sequence
             this.frequencyComboBox.Items.AddRange(new object[] {
             "1000.00",
             "1280.00",
-            "1562.00",
+            "1562.50",
             "1600.00",
-            "1667.67",
+            "1666.67",
             "2000.00",
             "2500.00",
             "3125.00",

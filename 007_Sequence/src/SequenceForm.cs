@@ -56,6 +56,7 @@ namespace Sequence
         /// so all of them must agree.
         /// </summary>
         private ulong dataFormat;
+        private ulong sequenceAnalogInputConnection;    // Bit n set: channel n is connected differential
         /// <summary>
         /// Set when acquisition ends. The display timer then shows the last values once, clears the
         /// buffers and resets this flag.
@@ -124,9 +125,8 @@ namespace Sequence
             _channelIcpCheckBox[6] = icpCheckBox6;
             _channelIcpCheckBox[7] = icpCheckBox7;
 
-            // Index-aligned with the frequency combo box items. The displayed strings are rounded
-            // differently (for example 1562.00 shows for 1562.5), so the value sent to the device
-            // comes from this array, not from the item text.
+            // Index-aligned with the frequency combo box items, which show these values to two
+            // decimals; the value sent to the device comes from this array, not from the item text.
             _availableFrequencies = new double[] {
                 1000, 1280, 1562.5, 1600, 1666.67, 2000, 2500, 3125, 3200, 
                 3333.33, 4000, 5000, 6250, 6400, 6666.67, 8000, 10000, 12500, 
@@ -190,7 +190,6 @@ namespace Sequence
             MSXE360x sampleMSXE360x = null;
             ulong sequenceAnalogInputEnable = 0;
             ulong sequenceAnalogInputCoupling = 0;
-            ulong sequenceAnalogInputConnection = 0;
             ulong sequenceAnalogInputIcp = 0;
             double sequenceFrequency = 0;
             ulong nbrOfSequence = 0;
@@ -221,6 +220,7 @@ namespace Sequence
             displayTextBox.Text = "";
             packetCount = 0;
             sequenceSize = 0;
+            sequenceAnalogInputConnection = 0;
 
             // The order of these checks sets the order of extra words in each sequence. The
             // decoders in _client_packetReceived, displayTimer_Tick and the CSV converter read
@@ -388,7 +388,7 @@ namespace Sequence
                 try
                 {
                     hardwareTriggerCount = Convert.ToUInt32(hardwareTriggerCountTextBox.Text);
-                    if ((hardwareTriggerCount < 1) || (hardwareTriggerCount > 65534))
+                    if ((hardwareTriggerCount < 1) || (hardwareTriggerCount > 65535))
                     {
                         MessageBox.Show("Invalid hardware trigger count (1 to 65535)");
                         return;
@@ -424,6 +424,7 @@ namespace Sequence
                 if (_writer != null)
                 {
                     _writer.Close();
+                    _writer = null;
                 }
                 displayTimer.Stop();
                 return;
@@ -450,6 +451,7 @@ namespace Sequence
                 if (_writer != null)
                 {
                     _writer.Close();
+                    _writer = null;
                 }
                 displayTimer.Stop();
                 return;
@@ -458,6 +460,8 @@ namespace Sequence
             if ((errorCode != 0) || (sysErrno != 0))
             {
                 MessageBox.Show("AnalogInputInitAndStartSequence error : " + errorCode.ToString() + " syserrno : " + sysErrno.ToString());
+                // Closes the data client and the RAW file opened for this run.
+                releaseSample();
                 return;
             }
 
@@ -573,7 +577,7 @@ namespace Sequence
                     _values[j] = GetVoltValue(
                         ((e.data[OFFSET + 1 + i] << 24) |
                         (e.data[OFFSET + i] << 16) |
-                        (e.data[1 + i] << 8) | (e.data[i])), _gain[j], SEQUENCE_ANALOG_INPUT_CONNECTION_SE);
+                        (e.data[1 + i] << 8) | (e.data[i])), _gain[j], (byte)(sequenceAnalogInputConnection >> j & 1));
                     i += 4;
                 }
                 else
@@ -795,7 +799,7 @@ namespace Sequence
             try
             {
                 fileCreatedDialog.Title = "Select CSV file to create";
-                fileCreatedDialog.Filter = "csv files (*csv)|*.csv|All files (*.*|*.*)";
+                fileCreatedDialog.Filter = "csv files (*csv)|*.csv|All files (*.*)|*.*";
                 if (fileCreatedDialog.ShowDialog() != DialogResult.OK)
                 {
                     _reader.Close();
@@ -1121,6 +1125,7 @@ namespace Sequence
                 sampleMSXE360x.Dispose();
                 MessageBox.Show("AnalogInputGetSequenceStatus error : " + sequenceStatus.iReturnValue.ToString() + " syserrno : " + sequenceStatus.syserrno.ToString());
             }
+            sampleMSXE360x.Dispose();
         }
 
         private void hardwareTriggerCheckBox_CheckedChanged(object sender, EventArgs e)

@@ -324,7 +324,7 @@ namespace DeviceStandIn
 
         int StartSequence()
         {
-            ulong mask = U("ulChannelMask"), count = U("ulNbrOfSequence"), format = U("ulDataFormat");
+            ulong mask = U("ulChannelMask"), count = U("ulNbrOfSequence"), format = U("ulDataFormat"), differential = U("ulConnectionMask");
             double frequency = double.Parse(Arg("dFrequency").InnerText, CultureInfo.InvariantCulture);
             ulong[] gains = Values("pulGain");
             int[] channels = Channels(mask);
@@ -336,7 +336,7 @@ namespace DeviceStandIn
             StopSequence();
             sequenceStatus = 1;
             sequenceStop = false;
-            sequenceThread = new Thread(() => SendSequences(channels, gains, count, frequency, format)) { IsBackground = true };
+            sequenceThread = new Thread(() => SendSequences(channels, gains, differential, count, frequency, format)) { IsBackground = true };
             sequenceThread.Start();
             return 0;
         }
@@ -354,9 +354,10 @@ namespace DeviceStandIn
         /// Sends the sequences to the data port client as they fall due at the frequency: per
         /// sequence, as the data format bits ask, timestamp seconds and microseconds (bit 0),
         /// sequence counter (bit 2) and hardware trigger status (bit 3), then one raw word per
-        /// enabled channel; 32-bit little-endian words, raw values offset binary around 8388607.
+        /// enabled channel; 32-bit little-endian words, raw values offset binary around 8388607,
+        /// full scale 10 V / gain single-ended and 5 V / gain differential.
         /// </summary>
-        void SendSequences(int[] channels, ulong[] gains, ulong count, double frequency, ulong format)
+        void SendSequences(int[] channels, ulong[] gains, ulong differential, ulong count, double frequency, ulong format)
         {
             TcpClient client = null;
             for (int wait = 0; wait < 200 && (client = dataClient) == null && !sequenceStop; wait++)
@@ -383,7 +384,7 @@ namespace DeviceStandIn
                         if ((format & 8) != 0)
                             words.Add(0);
                         foreach (int c in channels)
-                            words.Add((uint)Math.Round(8388607 + Math.Max(-1, Math.Min(1, TestVoltage(c) * gains[c] / 10)) * 8388607));
+                            words.Add((uint)Math.Round(8388607 + Math.Max(-1, Math.Min(1, TestVoltage(c) * gains[c] / ((differential >> c & 1) != 0 ? 5 : 10))) * 8388607));
                     }
                     byte[] bytes = words.SelectMany(BitConverter.GetBytes).ToArray();
                     stream.Write(bytes, 0, bytes.Length);
