@@ -48,13 +48,29 @@ namespace Tests
         }
 
         [Fact]
-        public void AnOutOfRangeAddressPartIsRefused()
+        public void AModuleLostWhilePollingStopsThePollingOnce()
+        {
+            using (var ui = Ui<F_Watchdog>.Connected(() => new F_Watchdog(), "B_InitAndStartWatchdog_Click"))
+            {
+                StandIn.Stop();
+                ui.Handler("timer1_Tick");
+                Assert.False(ui.Get(f => ui.Control<Timer>("timer1").Enabled));
+                Assert.StartsWith("Function error: IOWatchdogStopAndRelease Exception occur : ", ui.TakeMessage());
+                Assert.StartsWith("Function error: IOWatchdogGetStatusAndValue Exception occur : ", ui.TakeMessage());
+                Assert.Empty(ui.Messages);
+            }
+        }
+
+        [Theory]
+        [InlineData("256.0.0.1", "The IP address (part 1) you enter is not valid, please try again.")]
+        [InlineData("127.0.O.1", "The IP address you enter is not valid, please try again.")]
+        public void ABadAddressIsRefused(string ip, string message)
         {
             using (var ui = new Ui<F_Watchdog>(() => new F_Watchdog()))
             {
-                ui.TypeIp("256.0.0.1");
+                ui.TypeIp(ip);
                 ui.Handler("B_InitAndStartWatchdog_Click");
-                Assert.Equal("IP address error: The IP address (part 1) you enter is not valid, please try again.", ui.TakeMessage());
+                Assert.Equal("IP address error: " + message, ui.TakeMessage());
             }
         }
     }

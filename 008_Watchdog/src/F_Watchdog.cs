@@ -359,6 +359,15 @@ namespace Watchdog
                 return;
             }
 
+            // Refuse text that is not an unsigned decimal number, since Convert.ToUInt64 below
+            // throws on it.
+            ulong ippart;
+            if( !ulong.TryParse(this.TB_IPAddress_0.Text, System.Globalization.NumberStyles.None, null, out ippart) || !ulong.TryParse(this.TB_IPAddress_1.Text, System.Globalization.NumberStyles.None, null, out ippart) || !ulong.TryParse(this.TB_IPAddress_2.Text, System.Globalization.NumberStyles.None, null, out ippart) || !ulong.TryParse(this.TB_IPAddress_3.Text, System.Globalization.NumberStyles.None, null, out ippart) )
+            {
+                MessageBox.Show("The IP address you enter is not valid, please try again.", "IP address error",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
+                return;
+            }
+
             // Test all inputs
             if( System.Convert.ToUInt64(this.TB_IPAddress_0.Text.ToString(),10) >= 0 && System.Convert.ToUInt64(this.TB_IPAddress_0.Text.ToString(),10) < 256 )
             {
@@ -484,10 +493,10 @@ namespace Watchdog
                 // Test if the function is succeed
                 if( Response.iReturnValue != 0 )
                 {
-                    // Polling is stopped before the message box opens. A Windows Forms timer keeps
+                    // Polling is stopped before any message box opens. A Windows Forms timer keeps
                     // ticking while a modal box is shown, so this order keeps further ticks from
-                    // stacking more boxes. That only holds if the stop call succeeds, since the
-                    // timer is disabled only on success.
+                    // stacking more boxes, also when the stop call fails.
+                    timer1.Enabled = false;
                     this.B_StopAndReleaseWatchdog_Click(sender, e);
                     
                     MessageBox.Show("IOWatchdogGetStatusAndValue Error : " + Response.iReturnValue.ToString(),"Function error",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
@@ -524,6 +533,7 @@ namespace Watchdog
 			{
                 // Same order as the error path above: stop polling first, then report the
                 // exception.
+                timer1.Enabled = false;
                 this.B_StopAndReleaseWatchdog_Click(sender, e);
                 
                     MessageBox.Show("IOWatchdogGetStatusAndValue Exception occur : " + exc.Message,"Function error",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
