@@ -873,7 +873,8 @@ namespace AnalogOutputFormula
 
 		private void TB_IPAddress_0_Enter(object sender, System.EventArgs e)
 		{
-			TB_IPAddress_0.SelectAll();
+			// Also the Enter handler of the prescaler, formula, cycles, time step and X boxes
+			((TextBox)sender).SelectAll();
 
 		}
 
