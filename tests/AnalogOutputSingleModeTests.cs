@@ -147,12 +147,12 @@ namespace Tests
         }
 
         [Fact]
-        public void StartingWithAnEmptyGridShowsTheModuleError()
+        public void StartingWithAnEmptyGridSaysSo()
         {
             using (var ui = Connected())
             {
                 ui.Handler("B_Start_Click");
-                Assert.Equal("Function error: GeneratorInitSingle Error : -1", ui.TakeMessage());
+                Assert.EndsWith(": Sampling array is empty", ui.TakeMessage());
                 Assert.False(ui.Get(f => ui.Control<Button>("B_Stop").Enabled));
             }
         }

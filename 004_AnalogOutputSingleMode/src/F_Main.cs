@@ -775,8 +775,8 @@ namespace AnalogOutputSingleMode
 
 		private void TB_IPAddress_0_Enter(object sender, System.EventArgs e)
 		{
-			// Select IPAddress 0
-			TB_IPAddress_0.SelectAll();
+			// Select the entered box: IPAddress 0, or the prescaler, cycles or fixed time step box
+			((TextBox)sender).SelectAll();
 		}
 		private void TB_IPAddress_1_Enter(object sender, System.EventArgs e)
 		{
@@ -987,10 +987,11 @@ namespace AnalogOutputSingleMode
 			if (CSVOpenDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
 				// load values from the CSV file
+				OdbcConnection DbConnection = null;
 				try 
 				{
 					string sConnection = "Driver={Microsoft Text Driver (*.txt; *.csv)}; Dbq=" + Path.GetDirectoryName(CSVOpenDialog.FileName) + "; Extensions=asc,csv,txt; ";
-					OdbcConnection DbConnection = new OdbcConnection(sConnection);
+					DbConnection = new OdbcConnection(sConnection);
 					// Any ']' in the file name is doubled so that it stays inside the bracketed
 					// table name.
 					OdbcCommand DbCommand = new OdbcCommand("SELECT * FROM [" + Path.GetFileName(CSVOpenDialog.FileName).Replace("]", "]]") + "]");
@@ -1054,11 +1055,14 @@ namespace AnalogOutputSingleMode
 						}
 					}
 					
+					DbReader.Close();
 					DbConnection.Close();
 				} 
 				catch 
 				{ 
 					// can't access to the CSV's file
+					if (DbConnection != null)
+						DbConnection.Close();
 					MessageBox.Show("File access error", this.Text);
 					CSVFileError = true;
 				}
@@ -1249,14 +1253,14 @@ namespace AnalogOutputSingleMode
 						// fill list of values
 						try 
 						{
-							// if the array of values is not null
-							if (DGW_Datas.Rows.Count >= 1)
+							// if the array of values is not null (the last row is the blank new-row placeholder)
+							if (DGW_Datas.Rows.Count > 1)
 							{
 								// create a list of active values
 								if (FixedTimeStep == 0)
 								{
 									// The grid's last row is the blank new-row placeholder, so it
-									// is left out; with only that row the array has length 0.
+									// is left out.
 									FastArray = new UInt64[DGW_Datas.Rows.Count - 1];
 									// Any cell that fails TestValue throws, and the catch below
 									// returns before GeneratorInitSingle, so the module never gets
