@@ -1074,7 +1074,6 @@ namespace Sequence
                         stop = true;
                         releaseSample();
 
-                        sampleMSXE360x.Dispose();
                         progressBar.Visible = false;
                         statusLabel.Text = "Sequence end";
                         statusLabel.ForeColor = Color.Blue;
@@ -1122,7 +1121,6 @@ namespace Sequence
             {
                 sequenceStatusTimer.Stop();
                 releaseSample();
-                sampleMSXE360x.Dispose();
                 MessageBox.Show("AnalogInputGetSequenceStatus error : " + sequenceStatus.iReturnValue.ToString() + " syserrno : " + sequenceStatus.syserrno.ToString());
             }
             sampleMSXE360x.Dispose();
