@@ -59,7 +59,7 @@ namespace AnalogOutputContinuousMode
             // result throws instead of picking a device.
             theDictionary = (Dictionary<string, string>)(dm.GetIDs()[0]);
 
-            KeyValuePair<string, string> pair = (KeyValuePair<string, string>)((theDictionary.ElementAt(0)));
+            KeyValuePair<string, string> pair = theDictionary.ElementAt(0);
 
             Console.WriteLine("ID: " + pair.Key + "\nPath: " + pair.Value);
 
@@ -68,10 +68,10 @@ namespace AnalogOutputContinuousMode
             // from this array.
             theAo = new Ao(
             new object[]{
-                            pair.Key.ToString() as string,                  // ID,                  MxString in DAQ Ao class
-                            mdd.ObjectPath as string,                       // Path,                MxString in DAQ Ao class
-                            "" as string,                                   // Server,              MxString in DAQ Ao class
-                            "127.0.0.1" as string}                          // IP,                  MxString in DAQ Ao class
+                            pair.Key,                                       // ID,                  MxString in DAQ Ao class
+                            mdd.ObjectPath,                                 // Path,                MxString in DAQ Ao class
+                            "",                                             // Server,              MxString in DAQ Ao class
+                            "127.0.0.1"}                                    // IP,                  MxString in DAQ Ao class
                             );
 
             // Open out desired IAnalogOutput Task.
