@@ -201,7 +201,7 @@ namespace AnalogOutputDiagnose
 
      private void B_AOWrite_Click(object sender, EventArgs e)
       {
-       int writecounter = 0;
+       int syserrno = 0;
        int Status;
        ulong boardnumber = 0;
        ulong FirstChannel = 0;
@@ -215,10 +215,10 @@ namespace AnalogOutputDiagnose
        // Test the function execution
        try
         {
-         // Returns a status code, where 0 means success. The write counter it returns is not used.
+         // Returns a status code, where 0 means success. The syserrno it returns is not used.
          Status = MSXE351x.AnalogOutputWrite1Value(boardnumber, FirstChannel, FirstChannelCUWProt,
                                                      ProtCurrVal1Or2, ProtCurrVal8Or16, ProtCurrVal31Or32,
-                                                     FirstValue, 0, 0, 0, out writecounter);
+                                                     FirstValue, 0, 0, 0, out syserrno);
          if (Status != 0)
          {
           MessageBox.Show("AnalogOutputWrite1Value Error : " + Status.ToString(),
@@ -277,7 +277,7 @@ namespace AnalogOutputDiagnose
 
      private void B_Rearm_Click(object sender, EventArgs e)
        {
-       int writecounter = 0;
+       int syserrno = 0;
        int Status;
        ulong boardnumber = 0;
        // Test the function execution
@@ -285,7 +285,7 @@ namespace AnalogOutputDiagnose
         {
          // Re-arms the diagnostics on board 0. The next poll shows whether the fault is still
          // present.
-         Status = MSXE351x.AnalogOutputRearmDiagnostic(boardnumber, out writecounter);
+         Status = MSXE351x.AnalogOutputRearmDiagnostic(boardnumber, out syserrno);
          if (Status != 0)
          {
           MessageBox.Show("AnalogOutputRearmDiagnostic Error : " + Status.ToString(),
