@@ -1013,7 +1013,7 @@ namespace AnalogOutputFormula
 		{
 			UInt64 ulAnalogConfiguratio = 0;
 			UInt64 ulStopValue = 0;
-			int A1,A2,A3,A4;
+			int iIPAddress0,iIPAddress1,iIPAddress2,iIPAddress3;
 			if(TB_IPAddress_0.Text.ToString() == "" || TB_IPAddress_1.Text.ToString() == "" ||
 				TB_IPAddress_2.Text.ToString() == "" || TB_IPAddress_3.Text.ToString() == "")
 			{
@@ -1025,10 +1025,10 @@ namespace AnalogOutputFormula
 				try
 				{
 				
-					TestValue(TB_IPAddress_0, TB_IPAddress_0.Text, 0, 255, out A1);
-					TestValue(TB_IPAddress_1, TB_IPAddress_1.Text, 0, 255, out A2);
-					TestValue(TB_IPAddress_2, TB_IPAddress_2.Text, 0, 255, out A3);
-					TestValue(TB_IPAddress_3, TB_IPAddress_3.Text, 0, 255, out A4);
+					TestValue(TB_IPAddress_0, TB_IPAddress_0.Text, 0, 255, out iIPAddress0);
+					TestValue(TB_IPAddress_1, TB_IPAddress_1.Text, 0, 255, out iIPAddress1);
+					TestValue(TB_IPAddress_2, TB_IPAddress_2.Text, 0, 255, out iIPAddress2);
+					TestValue(TB_IPAddress_3, TB_IPAddress_3.Text, 0, 255, out iIPAddress3);
 					
 					B_Start.Enabled = false;
 					// Both service proxies talk to the same device address on port 5555.
@@ -1073,7 +1073,7 @@ namespace AnalogOutputFormula
 		{
 			int iPrescaler = 0,iXStart = 0,iXEnd = 0,iCycles = 0,iTimeStep = 0, iErrorCode = 0;
 			int iTimeOut = 2000;
-			int A1 = 0;
+			int iSysErrno = 0;
 			UInt64 ulFormulaData = 0, ulFormulaSize = 0;
 			byte[] sFormulaError = new byte[400];
 			ASCIIEncoding asEncoding = new ASCIIEncoding();
@@ -1098,7 +1098,7 @@ namespace AnalogOutputFormula
 					// that call silent and leaves the buttons unchanged.
 					B_Stop_Click(null,null);
 					
-					iErrorCode = MSXE351x.GeneratorInitSamplingRate((UInt64)CB_SamplingRate.SelectedIndex, (UInt64)iPrescaler, 0, 0, out A1);
+					iErrorCode = MSXE351x.GeneratorInitSamplingRate((UInt64)CB_SamplingRate.SelectedIndex, (UInt64)iPrescaler, 0, 0, out iSysErrno);
 					
 					if(iErrorCode != 0)
 						System.Windows.Forms.MessageBox.Show("GeneratorInitSamplingRate Error : " + iErrorCode.ToString(), "Function error",
@@ -1140,7 +1140,7 @@ namespace AnalogOutputFormula
 								{
 									// This is a bit mask with one bit per channel. For example,
 									// channel 3 gives 8.
-									iErrorCode = MSXE351x.GeneratorStart(1ul << CB_Channel.SelectedIndex, 0, 0, out A1);
+									iErrorCode = MSXE351x.GeneratorStart(1ul << CB_Channel.SelectedIndex, 0, 0, out iSysErrno);
 
 									if(iErrorCode != 0)
 										System.Windows.Forms.MessageBox.Show("GeneratorStart Error : " + iErrorCode.ToString(), "Function error",
@@ -1195,7 +1195,7 @@ namespace AnalogOutputFormula
 
 		private void B_Stop_Click(object sender, System.EventArgs e)
 		{
-			int A1 = 0;
+			int iSysErrno = 0;
 			int iErrorCode = 0;
 
 			// A null sender means an internal call from Start or from closing. The controls are
@@ -1216,7 +1216,7 @@ namespace AnalogOutputFormula
 
 			try
 			{
-				iErrorCode = MSXE351x.GeneratorStop(1ul << CB_Channel.SelectedIndex, 0, 0, out A1);
+				iErrorCode = MSXE351x.GeneratorStop(1ul << CB_Channel.SelectedIndex, 0, 0, out iSysErrno);
 				
 				if(iErrorCode != 0 && sender != null)
 					System.Windows.Forms.MessageBox.Show("GeneratorStart Error : " + iErrorCode.ToString(), "Function error",
