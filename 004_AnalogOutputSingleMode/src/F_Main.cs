@@ -902,8 +902,8 @@ namespace AnalogOutputSingleMode
 
 		private void B_Connect_Click(object sender, System.EventArgs e)
 		{
-			UInt64 FirmwareVersion = 0;
-			UInt64 DriverVersion = 0;
+			UInt64 Status = 0;
+			UInt64 Info = 0;
 			Int32 Input;
 			Int32 Input1;
 			Int32 Input2;
@@ -934,7 +934,7 @@ namespace AnalogOutputSingleMode
 				{
 					// The status call is used only to test the link; the groups and Start are
 					// enabled only when it returns 0.
-					Response = MSXE351x.AnalogOutputGetStatus(0, out FirmwareVersion, out DriverVersion);
+					Response = MSXE351x.AnalogOutputGetStatus(0, out Status, out Info);
 					
 					if (Response.iReturnValue != 0)
 					{
