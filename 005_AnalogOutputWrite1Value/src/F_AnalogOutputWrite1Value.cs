@@ -254,7 +254,7 @@ namespace AnalogOutputWrite1Value
 
         private void B_AOWrite_Click(object sender, System.EventArgs e)
         {
-            int bRunning;
+            int iSysErrno;
             int iReturn = 0;
 
 			UInt64 ulChannel = 0;
@@ -282,7 +282,7 @@ namespace AnalogOutputWrite1Value
                 ulTriggerEdge  = (UInt64)CB_TriggerEdge.SelectedIndex + 1;
                 try
                 {
-                    ulTriggerCount = (UInt64)Convert.ToUInt64(TB_TriggerCount.Text.ToString(),10);
+                    ulTriggerCount = Convert.ToUInt64(TB_TriggerCount.Text.ToString(),10);
                 }
                 catch
                 {
@@ -295,7 +295,7 @@ namespace AnalogOutputWrite1Value
             {
                 // A value that does not parse as an unsigned decimal ends the click before any
                 // service call is made.
-                ulValue = (UInt64)Convert.ToUInt64(TB_Value.Text.ToString(),10);
+                ulValue = Convert.ToUInt64(TB_Value.Text.ToString(),10);
             }
             catch
             {
@@ -304,7 +304,7 @@ namespace AnalogOutputWrite1Value
             }
 			try
 			{
-				// The last three inputs are always 0. The bRunning result is received but not
+				// The last three inputs are always 0. The iSysErrno result is received but not
 				// read.
 				iReturn = MSXE351x.AnalogOutputWrite1Value(
 					ulChannel,					// Channel number
@@ -317,7 +317,7 @@ namespace AnalogOutputWrite1Value
 					0,							// Absolute crossing
 					0,							// Relative crossing
 					0,							// Per-thousand
-					out bRunning) ;
+					out iSysErrno) ;
                 // Check if the function return an error code
                 if(iReturn != 0)
                 {
