@@ -85,14 +85,14 @@ namespace Sequence
                     {
                         // Take only what the current packet still needs; any surplus stays in the
                         // buffer for the next packet in this same loop.
-                        int predicted = recepted > needData ? needData : recepted;
-                        Buffer.BlockCopy(buffer, position, args.data, fillPosition, predicted);
-                        recepted -= predicted;
-                        position += predicted;
-                        fillPosition += predicted;
-                        needData -= predicted;
-                        receptedData += predicted;
-                        totalReceptedData += predicted;
+                        int copyCount = recepted > needData ? needData : recepted;
+                        Buffer.BlockCopy(buffer, position, args.data, fillPosition, copyCount);
+                        recepted -= copyCount;
+                        position += copyCount;
+                        fillPosition += copyCount;
+                        needData -= copyCount;
+                        receptedData += copyCount;
+                        totalReceptedData += copyCount;
                         // Once the total byte count is reached, the packet is emitted early, so
                         // the final packet can be shorter than the packet size.
                         if (totalReceptedData == totalSize)

@@ -503,31 +503,31 @@ namespace Sequence
                 case 1:
                     if (connectionType == SEQUENCE_ANALOG_INPUT_CONNECTION_SE)
                     {
-                        ai = (double)10;
+                        ai = 10;
                     }
                     else
                     {
-                        ai = (double)5;
+                        ai = 5;
                     }
                     break;
                 case 10:
                     if (connectionType == SEQUENCE_ANALOG_INPUT_CONNECTION_SE)
                     {
-                        ai = (double)1;
+                        ai = 1;
                     }
                     else
                     {
-                        ai = (double)0.5;
+                        ai = 0.5;
                     }
                     break;
                 case 100:
                     if (connectionType == SEQUENCE_ANALOG_INPUT_CONNECTION_SE)
                     {
-                        ai = (double)0.1;
+                        ai = 0.1;
                     }
                     else
                     {
-                        ai = (double)0.05;
+                        ai = 0.05;
                     }
                     break;
                 default:
@@ -753,7 +753,7 @@ namespace Sequence
         {
             ulong sequenceAnalogInputEnable = 0;
             ulong sequenceCountbychannel = 0;
-            ulong csvLineNumber = 0;
+            ulong extraColumnCount = 0;
             ulong dataFormat = 0;
             Byte[] readValue;
             int[] gain = new int[8];
@@ -765,7 +765,7 @@ namespace Sequence
             ulong lineCount = 0;
             ulong linesPerFile = 0;
             string filename = "";
-            string filename2 = "";
+            string baseFilename = "";
             int indexOfDot = 0;
             int count = 0;
 
@@ -809,7 +809,7 @@ namespace Sequence
                 csvWriter = new StreamWriter(fileCreatedDialog.FileName);
 
                 filename = fileCreatedDialog.FileName;
-                filename2 = fileCreatedDialog.FileName;
+                baseFilename = fileCreatedDialog.FileName;
                 // The split-file suffix is inserted at this position. For example, data.csv
                 // becomes data1.csv, data2.csv and so on.
                 indexOfDot = filename.IndexOf(".csv");
@@ -825,7 +825,6 @@ namespace Sequence
             // Data conversion
             try
             {
-                Int64 readFile = _reader.BaseStream.Length;
                 count = 0;
 
                 sequenceAnalogInputEnable = _reader.ReadUInt64();
@@ -834,19 +833,19 @@ namespace Sequence
                 if ((dataFormat & 1) != 0)
                 {
                     csvWriter.Write("ts;tus;");
-                    // Despite its name, csvLineNumber counts the extra word columns per row: 2 for
-                    // the timestamp, 1 for the counter and 1 for the trigger status.
-                    csvLineNumber += 2;
+                    // extraColumnCount counts the extra word columns per row: 2 for the timestamp,
+                    // 1 for the counter and 1 for the trigger status.
+                    extraColumnCount += 2;
                 }
                 if ((dataFormat & 4) != 0)
                 {
                     csvWriter.Write("sequenceNumber;");
-                    csvLineNumber++;
+                    extraColumnCount++;
                 }
                 if ((dataFormat & 8) != 0)
                 {
                     csvWriter.Write("hardwareTriggerStatus;");
-                    csvLineNumber++;
+                    extraColumnCount++;
                 }
 
                 for (int i = 0; i < 8; i++)
@@ -882,7 +881,7 @@ namespace Sequence
             {
                 lineCount++;
 
-                for (ulong i = 0; i < csvLineNumber; i++)
+                for (ulong i = 0; i < extraColumnCount; i++)
                 {
                     readValue = _reader.ReadBytes(4);
                     readfileCoursor += 4;
@@ -913,7 +912,7 @@ namespace Sequence
                         return;
                     }
 
-                    double readdata = ((double)((readValue[3] << 24) | (readValue[2] << 16) | (readValue[1] << 8) | (readValue[0])));
+                    double readdata = (readValue[3] << 24) | (readValue[2] << 16) | (readValue[1] << 8) | (readValue[0]);
                     double data = GetVoltValue(readdata, gain[k], SEQUENCE_ANALOG_INPUT_CONNECTION_SE);
                     csvWriter.Write(data + ";");
                 }
@@ -923,7 +922,7 @@ namespace Sequence
                 if ((linesPerFile != 0) && ((lineCount % linesPerFile) == 0) && (readfileCoursor < _reader.BaseStream.Length))
                 {
                     csvCount++;
-                    filename = filename2;
+                    filename = baseFilename;
                     csvWriter.Close();
                     filename = filename.Insert(indexOfDot, csvCount.ToString());
                     csvWriter = new StreamWriter(filename);
