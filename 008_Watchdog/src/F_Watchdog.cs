@@ -8,13 +8,13 @@ using AnalogOutputSingleMode.MSXE351x_WebReference;
 namespace Watchdog
 {
 	/// <summary>
-	/// Description r√©sum√©e de Watchdog.
+	/// Description résumée de Watchdog.
 	/// </summary>
 	public class F_Watchdog : System.Windows.Forms.Form
 	{
 
         /// <summary>
-		/// Variable n√©cessaire au concepteur.
+		/// Variable nécessaire au concepteur.
 		/// </summary>
 		private System.ComponentModel.IContainer components;
 
@@ -54,7 +54,7 @@ namespace Watchdog
 		}
 
 		/// <summary>
-		/// Nettoyage des ressources utilis√©es.
+		/// Nettoyage des ressources utilisées.
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
@@ -68,10 +68,10 @@ namespace Watchdog
 			base.Dispose( disposing );
 		}
 
-		#region Code g√©n√©r√© par le Concepteur Windows Form
+		#region Code généré par le Concepteur Windows Form
 		/// <summary>
-		/// M√©thode requise pour la prise en charge du concepteur - ne modifiez pas
-		/// le contenu de cette m√©thode avec l'√©diteur de code.
+		/// Méthode requise pour la prise en charge du concepteur - ne modifiez pas
+		/// le contenu de cette méthode avec l'éditeur de code.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -304,7 +304,7 @@ namespace Watchdog
 		#endregion
 
 		/// <summary>
-		/// Point d'entr√©e principal de l'application.
+		/// Point d'entrée principal de l'application.
 		/// </summary>
 		[STAThread]
 		static void Main() 
@@ -348,7 +348,7 @@ namespace Watchdog
         /// </summary>
         private void B_InitAndStartWatchdog_Click(object sender, System.EventArgs e)
         {
-            int callId, res = 0;
+            int sysErrno, res = 0;
 
             // Test all inputs
             if( this.TB_IPAddress_0.Text.ToString() == "" || this.TB_IPAddress_1.Text.ToString() == "" || this.TB_IPAddress_2.Text.ToString() == "" || this.TB_IPAddress_3.Text.ToString() == "" )
@@ -390,7 +390,7 @@ namespace Watchdog
                             try
                             {
                                 // Call the function
-                                res = MSXE351x.IOWatchdogInitAndStart(1,2000,0,0, out callId);
+                                res = MSXE351x.IOWatchdogInitAndStart(1,2000,0,0, out sysErrno);
 
                                 // Test if the function is succeed
                                 if( res != 0 )
@@ -478,7 +478,7 @@ namespace Watchdog
         {
             // ctrlData and value are filled only by the web call. They are read only when
             // iReturnValue is 0.
-            UInt64 ctrlData, value, callId;
+            UInt64 ctrlData, value, info;
 
             int outVal;
             string formatedData;
@@ -488,7 +488,7 @@ namespace Watchdog
 			{
 				// This is called every 250 ms while timer1 is enabled. It runs on the UI thread,
 				// so each tick can block the form for up to the 2000 ms proxy timeout.
-				Response = MSXE351x.IOWatchdogGetStatusAndValue(0, out ctrlData, out value, out callId);
+				Response = MSXE351x.IOWatchdogGetStatusAndValue(0, out ctrlData, out value, out info);
 
                 // Test if the function is succeed
                 if( Response.iReturnValue != 0 )
@@ -545,14 +545,14 @@ namespace Watchdog
         /// </summary>
         private void B_SetAnalogOutputValue_Click(object sender, System.EventArgs e)
         {
-            int callId;
+            int sysErrno;
             int res = 0;
 
             try
             {
                 //We write 32767 (10V) in the register located at Module 0,
                 //Channel 1 to test the watchdog function.
-                res = MSXE351x.AnalogOutputWrite1Value(0, 0, 0, 0, 0, 0, 32767, 0, 0, 0, out callId);
+                res = MSXE351x.AnalogOutputWrite1Value(0, 0, 0, 0, 0, 0, 32767, 0, 0, 0, out sysErrno);
                 
                 // Test if the function is succeed
                 if( res !=0 )
@@ -568,14 +568,14 @@ namespace Watchdog
 
         private void B_StopAndReleaseWatchdog_Click(object sender, System.EventArgs e)
         {
-            int callId;
+            int sysErrno;
             int res = 0;
 
             try
             {
                 // This is used both by the button and by timer1_Tick on a failed read. In the
                 // timer path, sender is the timer, not the button.
-                res = MSXE351x.IOWatchdogStopAndRelease(0, out callId);
+                res = MSXE351x.IOWatchdogStopAndRelease(0, out sysErrno);
 
                 // Test if the function is succeed
                 if( res != 0 )
